@@ -1,0 +1,10 @@
+using DorvoLin.Usb;
+
+namespace DorvoLin.Forms.Interfaces
+{
+    public interface IAdminForm
+    {
+        void OpenForm();
+        void Receive(byte cmd);
+    }
+}

@@ -1,0 +1,10 @@
+using DorvoLin.Usb;
+
+namespace DorvoLin.Forms.Interfaces
+{
+    public interface ISettingForm
+    {
+        void OpenForm();
+        void Receive(byte cmd);
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorvoLin.Forms.UpdateForm.Enums
+{
+    public enum DisplayModes
+    {
+        Normal,
+        FwUpdate,
+        SettingsUpdate,
+    }
+}

@@ -1,0 +1,8 @@
+namespace DorvoLin.Forms.UpdateForm.Enums
+{
+    public enum ExecuteButtonTypes
+    {
+        UpdateButton,
+        WriteSettingsButton
+    }
+}
