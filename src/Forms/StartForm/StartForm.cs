@@ -2,7 +2,6 @@ using System.Diagnostics;
 using DorvoLin.Common.Enums;
 using DorvoLin.Forms.Interfaces;
 using DorvoLin.Forms.SerialLogForm;
-using DorvoLin.Usb.Interfaces;
 using DorvoLin.Usb.V1;
 using DorvoLin.Usb.V2;
 

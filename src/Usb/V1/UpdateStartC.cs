@@ -1,5 +1,5 @@
 using System;
-using IUpdatedUsbXXX;
+using static DorvoLin.Usb.IUpdatedUsbXXX;
 using DorvoLin.Usb.V1.Enums;
 using DorvoLin.Usb.V1.Update;
 

@@ -1,7 +1,4 @@
-using CommonLib.SystemSettingNS;
-using static CommonLib.CommonLib;
-using static DorvoLin.DorvoLinLib;
-using static DorvoLin.Usb.V2.UsbXXXGenericC;
+using static DorvoLin.Usb.UsbXXXGenericC;
 
 namespace DorvoLin.Usb.V2
 {

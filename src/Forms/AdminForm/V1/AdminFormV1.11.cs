@@ -6,14 +6,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text.Json;
 using System.Windows.Forms;
-using ScottPlot;
-using DorvoLin.Forms.FormMain.V1;
 using DorvoLin.Forms.Interfaces;
-using DorvoLin.Models.Products;
-using DorvoLin.Models.Records;
-using DorvoLin.Modules;
 using DorvoLin.Properties;
-using DorvoLin.Services;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace DorvoLin.Forms.AdminForm.V1

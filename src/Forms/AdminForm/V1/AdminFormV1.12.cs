@@ -1,5 +1,4 @@
 using DorvoLin.Common;
-using DorvoLin.Forms.AdminForm.Common;
 using DorvoLin.Forms.Interfaces;
 
 
@@ -18,13 +17,5 @@ namespace DorvoLin.Forms.AdminForm.V1
             [typeof(int)] = static s => int.Parse(s),
             [typeof(float)] = static s => float.Parse(s),
         };
-        private enum SelectionType
-        {
-            Initialize,
-            User,
-            Program,
-            PreviousProgram,
-            None,
-        }
     }
 }

@@ -1,12 +1,9 @@
 using System.Windows.Forms;
-using static DorvoLin.Common.Enums;
-using static DorvoLin.Usb.V1.Enums;
-using static DorvoLin.Usb.V1.Constants;
-using static DorvoLin.Usb.V1.Variables;
+using DorvoLin.Common.Enums;
+using DorvoLin.Usb.V1.Enums;
 using DorvoLin.Usb.V1;
 using DorvoLin.Forms.Interfaces;
 using DorvoLin.Forms.StartForm;
-using static DorvoLin.Common.Constants;
 using Microsoft.VisualBasic;
 
 namespace DorvoLin.Forms.AdminForm.V1

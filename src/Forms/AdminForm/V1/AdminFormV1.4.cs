@@ -1,6 +1,5 @@
 using DorvoLin.Common.Enums;
 using DorvoLin.Forms.Interfaces;
-using DorvoLin.Usb.V1.Device;
 using DorvoLin.Usb.V1.Enums;
 
 namespace DorvoLin.Forms.AdminForm.V1

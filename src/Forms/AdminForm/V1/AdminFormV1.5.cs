@@ -1,17 +1,8 @@
 using System.Text;
-using DorvoLin.Forms.AdminEeprom;
-using DorvoLin.Forms.AdminFirmwareUpdate;
-using DorvoLin.Forms.AdminOption;
 using DorvoLin.Forms.Interfaces;
-using DorvoLin.Interfaces;
-using DorvoLin.Serial.V1;
 using DorvoLin.Usb.V1.Output;
-using DorvoLin.Usb.V1.Sequrity;
 using DorvoLin.Usb.V1.Setting;
-using DorvoLin.Usb.Interfaces;
 using DorvoLin.Usb.V1.Reading;
-using DorvoLin.Usb.V1.Okikae;
-using DorvoLin.Serial.V1.Commands;
 
 namespace DorvoLin.Forms.AdminForm.V1
 {

@@ -2,12 +2,8 @@ using System.Security.Cryptography;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Windows.Forms;
-using ScottPlot;
-using WFD = WinForms.DataVisualization.Charting;
 
-using DorvoLin.Common.Enum;
 using DorvoLin.Forms.Interfaces;
-using DorvoLin.Forms.SerialForm;
 
 namespace DorvoLin.Forms.AdminForm.V1
 {

@@ -2,7 +2,6 @@ using System.Text;
 
 using DorvoLin.Forms.Interfaces;
 using DorvoLin.Usb.V1.Output;
-using DorvoLin.Usb.V1.Service;
 using DorvoLin.Usb.V1.Setting;
 
 namespace DorvoLin.Forms.AdminForm.V1;

@@ -2,10 +2,7 @@
  * Builds the admin form's nested tab pages of labelled text boxes and wires the request button and
  * tab-selection events.
  */
-using DorvoLin.Forms.Common;
 using DorvoLin.Forms.Interfaces;
-using DorvoLin.UiControls.V1;
-using DorvoLin.UiParts.V1;
 
 namespace DorvoLin.Forms.AdminForm.V1;
 

@@ -1,10 +1,5 @@
-using DorvoLin.Forms.Common;
 using DorvoLin.Usb.V1;
 using DorvoLin.Usb.V1.Enums;
-using DorvoLin.Usb.V1.LocalData;
-using static System.Windows.Forms.DataVisualization.Charting.BarLabelStyle;
-using static System.Windows.Forms.DataVisualization.Charting.Series;
-using static DorvoLin.Forms.Common.ExtractLog;
 
 namespace DorvoLin.Forms.AdminForm.V1
 {

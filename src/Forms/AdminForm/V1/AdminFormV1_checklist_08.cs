@@ -4,8 +4,6 @@
  */
 using System.Drawing;
 using System.Windows.Forms;
-using DorvoLin.Consts;
-using DorvoLin.Datas;
 using DorvoLin.Forms.Interfaces;
 
 #pragma warning disable 0169,8618  // 未使用メソッド警告、かつフィールド未初期化警告を無効にする

@@ -5,12 +5,9 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DorvoLin.Common;
-using DorvoLin.Forms.SettingForm.Common;
 using DorvoLin.Forms.StartForm;
 using DorvoLin.Usb.V1;
-using DorvoLin.Usb.V1.Convert;
 using DorvoLin.Usb.V1.Enums;
-using DorvoLin.Usb.V1.Item;
 using DorvoLin.Usb.V1.Setting;
 
 namespace DorvoLin.Forms.SettingForm.V1
@@ -505,12 +502,6 @@ namespace DorvoLin.Forms.SettingForm.V1
         #endregion
 
         #region --- サーモオン機能オプション排他制御 ---
-        private static bool IsSpecialValue(CustomTextNumericUpDown nud)
-        {
-            // UI上で特殊テキスト（OFFなど）が表示されているか
-            return nud.Text == nud.SpecialText;
-        }
-
         private void UpdateThermoOptionsSelection(CustomTextNumericUpDown changedControl)
         {
             if (f_value_adjusting)

@@ -1,7 +1,4 @@
 using DorvoLin.Forms.Interfaces;
-using DorvoLin.Instrument.Interfaces;
-using DorvoLin.Sequencer;
-using static System.ComponentModel.Design.ObjectSelectorEditor;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
 namespace DorvoLin.Forms.SettingForm.V1

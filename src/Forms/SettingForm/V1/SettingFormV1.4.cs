@@ -1,15 +1,6 @@
-using DorvoLin.Common.Models.StartForm.V1;
 using DorvoLin.Forms.Interfaces;
-using DorvoLin.Forms.PasswordForm;
-using DorvoLin.Forms.SettingForm.Interfaces;
 using DorvoLin.Forms.StartForm;
-using DorvoLin.Forms.TaskExecutionForm;
-using DorvoLin.OptionSettings;
-using DorvoLin.OptionSettings.V1;
-using DorvoLin.Services.From.Interfaces;
-using DorvoLin.Services.From.Interfaces.V1;
 using DorvoLin.Usb.V1.Enums;
-using static DorvoLin.Resource.AppResources;
 
 namespace DorvoLin.Forms.SettingForm.V1
 {

@@ -6,9 +6,7 @@ using System.Text;
 using System.Text.Json;
 using System.Windows.Forms;
 using DorvoLin.Common;
-using DorvoLin.Extensions;
 using DorvoLin.Forms.Interfaces;
-using DorvoLin.Models;
 using DorvoLin.Usb;
 using DorvoLin.Usb.V1.Setting;
 

@@ -1,11 +1,6 @@
 using DorvoLin.Usb.V1.Setting;
-using DorvoLin.Usb.V1.IUsb;
 using DorvoLin.Usb.V1.Enums;
 using DorvoLin.Common;
-using DorvoLin.Usb.V1.Common;
-using DorvoLin.Usb.V1.Errors;
-using DorvoLin.Usb.V1.Models;
-using DorvoLin.Utilities;
 using DorvoLin.Forms.Interfaces;
 using System;
 using System.IO.Ports;

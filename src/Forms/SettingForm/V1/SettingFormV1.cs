@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using DorvoLin.Common;
 using DorvoLin.Common.Enums;
 using DorvoLin.Forms.Interfaces;
-using DorvoLin.Usb.Entities;
-using DorvoLin.Usb.Factories;
 using DorvoLin.Usb.V1.Enums;
 using DorvoLin.Usb.V1.Setting;
 

@@ -2,7 +2,7 @@ using System.Security;
 using System.Text;
 using System.Text.Json;
 using DorvoLin.Common;
-using DorvoLin.Common.ValueConverterC;
+using static DorvoLin.Common.ValueConverterC;
 using static DorvoLin.Common.ValueConverterC.ValueConvertResults;
 using DorvoLin.Forms.Interfaces;
 using DorvoLin.Forms.SettingForm.V1;

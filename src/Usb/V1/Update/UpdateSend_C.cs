@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using IUpdatedUsbXXX;
+using static DorvoLin.Usb.IUpdatedUsbXXX;
 
 namespace DorvoLin.Usb.V1.Update
 {

@@ -1,4 +1,4 @@
-using IUpdatedUsbXXX;
+using static DorvoLin.Usb.IUpdatedUsbXXX;
 
 namespace DorvoLin.Usb.V1.Update
 {
