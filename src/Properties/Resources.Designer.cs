@@ -56,5 +56,54 @@ namespace DorvoLin.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        /// <summary>
+        ///   System.Drawing.Bitmap 型のローカライズされたリソースを検索します。
+        /// </summary>
+        internal static System.Drawing.Bitmap BookReference {
+            get {
+                object obj = ResourceManager.GetObject("BookReference", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   System.Drawing.Bitmap 型のローカライズされたリソースを検索します。
+        /// </summary>
+        internal static System.Drawing.Bitmap Excel {
+            get {
+                object obj = ResourceManager.GetObject("Excel", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   System.Drawing.Bitmap 型のローカライズされたリソースを検索します。
+        /// </summary>
+        internal static System.Drawing.Bitmap Reformat {
+            get {
+                object obj = ResourceManager.GetObject("Reformat", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   System.Drawing.Bitmap 型のローカライズされたリソースを検索します。
+        /// </summary>
+        internal static System.Drawing.Bitmap Close {
+            get {
+                object obj = ResourceManager.GetObject("Close", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   System.Drawing.Icon 型のローカライズされたリソースを検索します。
+        /// </summary>
+        internal static System.Drawing.Icon Logo {
+            get {
+                object obj = ResourceManager.GetObject("Logo", resourceCulture);
+                return ((System.Drawing.Icon)(obj));
+            }
+        }
     }
 }

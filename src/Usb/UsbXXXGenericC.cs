@@ -299,7 +299,7 @@ namespace DorvoLin.Usb
             {
                 int CopySize = Math.Min(values.Length, Size);
                 int ResultSize = Math.Max(values.Length, Size);
-                ValueConvertResults defResult = values.Length < Size ? ValueConvertResults.Empty : ValueConvertResults.IsNull;
+                ValueConvertResults defResult = values.Length < Size ? ValueConvertResults.Normal : ValueConvertResults.Discarded;
                 ValueConvertResults[] results = new ValueConvertResults[ResultSize];
                 for (int c0 = 0; c0 < ResultSize; c0++) results[c0] = defResult;
 
@@ -355,7 +355,7 @@ namespace DorvoLin.Usb
             {
                 int CopySize = Math.Min(values.Length, Size);
                 int ResultSize = Math.Max(values.Length, Size);
-                ValueConvertResults defResult = values.Length < Size ? ValueConvertResults.Empty : ValueConvertResults.IsNull;
+                ValueConvertResults defResult = values.Length < Size ? ValueConvertResults.Normal : ValueConvertResults.Discarded;
                 ValueConvertResults[] results = new ValueConvertResults[ResultSize];
                 for (int c0 = 0; c0 < ResultSize; c0++) results[c0] = defResult;
 
@@ -411,7 +411,7 @@ namespace DorvoLin.Usb
             {
                 int CopySize = Math.Min(values.Length, Size);
                 int ResultSize = Math.Max(values.Length, Size);
-                ValueConvertResults defResult = values.Length < Size ? ValueConvertResults.Empty : ValueConvertResults.IsNull;
+                ValueConvertResults defResult = values.Length < Size ? ValueConvertResults.Normal : ValueConvertResults.Discarded;
                 ValueConvertResults[] results = new ValueConvertResults[ResultSize];
                 for (int c0 = 0; c0 < ResultSize; c0++) results[c0] = defResult;
 

@@ -163,7 +163,7 @@ public partial class StartForm : Form
     /// <summary>
     /// アクティブUSBモジュール
     /// </summary>
-    public object? ActiveUsbModule { get { return _activeUsbModule; } }
+    public DorvoLin.Usb.IUpdatedUsbXXX? ActiveUsbModule { get { return _activeUsbModule; } }
 
     /// <summary>
     /// 通信ログフォームインスタンス

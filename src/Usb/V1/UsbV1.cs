@@ -2559,6 +2559,11 @@ public class UsbV1 : IUpdatedUsbXXX
         private bool _isEnable;
 
         /// <summary>
+        ///     起動からの経過時間[ms]（net48 に TickCount64 が無いため）
+        /// </summary>
+        internal static long TickCount64 => System.Diagnostics.Stopwatch.GetTimestamp() * 1000 / System.Diagnostics.Stopwatch.Frequency;
+
+        /// <summary>
         ///     タイマー発動する時間（経過時間[ms]で判断）
         /// </summary>
         private long _timerthresholdMs = long.MinValue;
@@ -2568,7 +2573,7 @@ public class UsbV1 : IUpdatedUsbXXX
         /// </summary>
         public void Start()
         {
-            _timerthresholdMs = Environment.TickCount64 + normalTimeoutSpanMs;
+            _timerthresholdMs = TickCount64 + normalTimeoutSpanMs;
             _isEnable = true;
         }
 
@@ -2577,7 +2582,7 @@ public class UsbV1 : IUpdatedUsbXXX
         /// </summary>
         public void Start(int timeoutSpanMs)
         {
-            _timerthresholdMs = Environment.TickCount64 + timeoutSpanMs;
+            _timerthresholdMs = TickCount64 + timeoutSpanMs;
             _isEnable = true;
         }
 
@@ -2588,7 +2593,7 @@ public class UsbV1 : IUpdatedUsbXXX
         public bool IsTimeout()
         {
             if (!_isEnable) return true;
-            return Environment.TickCount64 > _timerthresholdMs;
+            return TickCount64 > _timerthresholdMs;
         }
     }
 }

@@ -804,8 +804,8 @@ namespace DorvoLin.Usb.V2
 
         public partial class SettingReadPropertyC
         {
-            public RequestFrameC Request = null!;   // Version 2 で 求める受信内容
-            public SettingPropertyC Response = null!;    // 受信結果の List<>
+            public RequestFrameC Request = new RequestFrameC();   // Version 2 で 求める受信内容
+            public SettingPropertyC Response = new SettingPropertyC();    // 受信結果の List<>
         }
 
     }

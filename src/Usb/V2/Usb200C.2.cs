@@ -24,6 +24,11 @@ public partial class Usb200C: IUpdatedUsbXXX
         public FrameC()
         {
         }
+
+        // 各フレームの FrameE (バイト位置) をそのまま受け取る
+        public void BufferToValue(Enum index, out byte value) => BufferToValue(Convert.ToInt32(index), out value);
+        public void BufferToValue(Enum index, dynamic value) => BufferToValue(Convert.ToInt32(index), value);
+        public void ValueToBuffer(Enum index, dynamic value) => ValueToBuffer(Convert.ToInt32(index), value);
     }
 
     /// <summary>

@@ -238,19 +238,19 @@ namespace DorvoLin.Usb.V2
             }
             public void Start()
             {
-                _timerthresholdMs = Environment.TickCount64 + _normalTimeoutSpanMs;
+                _timerthresholdMs = DorvoLin.Usb.V1.UsbV1.TimeoutC.TickCount64 + _normalTimeoutSpanMs;
                 _isEnable = true;
             }
             public void Start(int timeoutSpanMs)
             {
-                _timerthresholdMs = Environment.TickCount64 + timeoutSpanMs;
+                _timerthresholdMs = DorvoLin.Usb.V1.UsbV1.TimeoutC.TickCount64 + timeoutSpanMs;
                 _isEnable = true;
             }
             public bool IsTimeout()
             {
                 if (!_isEnable) return true;
 
-                return (Environment.TickCount64 > _timerthresholdMs);
+                return (DorvoLin.Usb.V1.UsbV1.TimeoutC.TickCount64 > _timerthresholdMs);
             }
         }
     }

@@ -2226,7 +2226,7 @@ namespace DorvoLin.Forms.UpdateForm.V200
         private static void ConvertValue(IReadingValue fromItemValue, ISettingValue toItemValue, List<(string, ValueConvertResults, object, object, string, string)> conversionResults)
         {
             ValueConvertResults result = toItemValue.SetDynamicValue(fromItemValue.DynamicValue);
-            if (result != Nothing)
+            if (result != ValueConvertResults.Normal)
             {
                 conversionResults.Add((toItemValue.Title, result, fromItemValue.DynamicValue, toItemValue.DynamicValue, fromItemValue.Format, toItemValue.Format));
             }
