@@ -725,6 +725,7 @@ namespace DorvoLin.Forms.AdminForm.V1
         private System.IO.FileSystemWatcher fileSystemWatcher1;
         private System.Windows.Forms.DataVisualization.Charting.Chart PositionChart;
 
+#if LEGACY_DESIGN // 別設計の引数なしコンストラクタ (StartForm._Instance, UsbConnection 等は存在しない)。StartForm は AdminFormV1(StartForm) を使う
         public AdminFormV1()
         {
             try
@@ -939,5 +940,6 @@ namespace DorvoLin.Forms.AdminForm.V1
                 return;
             }
         }
+#endif
     }
 }
