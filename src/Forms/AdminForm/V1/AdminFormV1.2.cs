@@ -63,7 +63,7 @@ namespace DorvoLin.Forms.AdminForm.V1 {
                 throw new ArgumentException($"{data.Title}：数値に変換できません。");
 
             try {
-                data.Value = parser(str);
+                data.Value = (dynamic)parser(str); // 実行時の型 (byte/short/float...) で代入させる
             }
             catch {
                 throw new ArgumentException($"{data.Title}：数値に変換できません。");
