@@ -21,18 +21,27 @@ namespace DorvoLin.Forms.AdminForm.V1
                 EnableButton(true);
                 return;
             }
-            switch (command)
+            try
             {
-                case V1_CommandE.RequestOutput:
-                    ProcessRequestOutput();
-                    break;
+                switch (command)
+                {
+                    case V1_CommandE.RequestOutput:
+                        ProcessRequestOutput();
+                        break;
 
-                case V1_CommandE.RequestTest:
-                    ProcessRequestTest();
-                    break;
+                    case V1_CommandE.RequestTest:
+                        ProcessRequestTest();
+                        break;
+                }
+                // 通信開始
+                _startForm.SubmitTask(TaskE.Admin, (byte)command);
             }
-            // 通信開始
-            _startForm.SubmitTask(TaskE.Admin, (byte)command);
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                isProcessing = false;
+                EnableButton(true);
+            }
         }
 
         /// <summary>
