@@ -172,7 +172,6 @@ namespace DorvoLin.Forms.AdminForm.V1
         {
             e.Cancel = true;
             Hide();
-            _startForm.UsbPort.Close();
         }
 
         /// <summary>
