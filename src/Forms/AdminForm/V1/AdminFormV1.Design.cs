@@ -342,15 +342,15 @@ namespace DorvoLin.Forms.AdminForm.V1
 
 			try
 			{
-				//16進数2桁ずつbyte型に数値変換
-				r.SegOn0.Value = Convert.ToByte(value.Substring(0, 2), 16);
-				r.SegOn1.Value = Convert.ToByte(value.Substring(2, 2), 16);
-				r.SegOn2.Value = Convert.ToByte(value.Substring(4, 2), 16);
-				r.SegOn3.Value = Convert.ToByte(value.Substring(6, 2), 16);
-				r.SegOn4.Value = Convert.ToByte(value.Substring(8, 2), 16);
-				r.SegOn5.Value = Convert.ToByte(value.Substring(10, 2), 16);
-				r.SegOn6.Value = Convert.ToByte(value.Substring(12, 2), 16);
-				r.SegOn7.Value = Convert.ToByte(value.Substring(14, 2), 16);
+				//16進数2桁ずつbyte型に数値変換 (表示と同じく先頭が SegOn7、末尾が SegOn0)
+				r.SegOn7.Value = Convert.ToByte(value.Substring(0, 2), 16);
+				r.SegOn6.Value = Convert.ToByte(value.Substring(2, 2), 16);
+				r.SegOn5.Value = Convert.ToByte(value.Substring(4, 2), 16);
+				r.SegOn4.Value = Convert.ToByte(value.Substring(6, 2), 16);
+				r.SegOn3.Value = Convert.ToByte(value.Substring(8, 2), 16);
+				r.SegOn2.Value = Convert.ToByte(value.Substring(10, 2), 16);
+				r.SegOn1.Value = Convert.ToByte(value.Substring(12, 2), 16);
+				r.SegOn0.Value = Convert.ToByte(value.Substring(14, 2), 16);
 			}
 			catch(FormatException ex)
 			{
