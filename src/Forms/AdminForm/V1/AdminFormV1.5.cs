@@ -260,7 +260,7 @@ namespace DorvoLin.Forms.AdminForm.V1
             SetData(TxtPropertyEepVersion, req.Eeprom);
             try
             {
-                req.Model.Value = Encoding.ASCII.GetBytes(TxtPropertyProductType.Text);
+                req.Model.Value = Encoding.ASCII.GetBytes(TxtPropertyProductType.Text.PadRight(req.Model.Size)); // 形式の欄 (8 バイト) まで空白で埋める
             }
             catch (Exception)
             {
