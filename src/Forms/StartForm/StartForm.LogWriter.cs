@@ -123,11 +123,11 @@ public partial class StartForm : Form
     }
 
     /// <summary>
-    /// 別タスクの送受信ログを通信ログウィンドウに出力する
+    /// 別タスクの送受信ログを通信ログウィンドウに出力する（送受信中のタスクの進捗も更新する）
     /// </summary>
     internal void ProcessBackgroundUsbLogs()
     {
-        TaskE taskType = TaskE.EOE;
+        TaskE taskType = _taskMgr?.Current?.Type ?? TaskE.EOE;
         ProcessBackgroundUsbLogs(taskType);
     }
     #endregion

@@ -744,6 +744,9 @@ public partial class StartForm : Form
         }
         catch (Exception ex)
         {
+            // 開いたポートは閉じてから UI を未接続に戻す
+            if (UsbPort.IsOpen) UsbPort.Close();
+
             // エラーメッセージを整形
             errorMessageOut = BuildOpenConnectionErrorMessage(ex);
             if (isShowErrorDialog)
