@@ -1,5 +1,4 @@
 using DorvoLin.Forms.Interfaces;
-using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
 namespace DorvoLin.Forms.SettingForm.V1
 {
