@@ -355,6 +355,36 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// <summary>直近のコマンド処理のエラーメッセージ</summary>
         private string _lastCommandErrorMessage = string.Empty;
 
+        /// <summary>StartFormクラスのインスタンス変数</summary>
+        private readonly StartForm.StartForm _startForm;
+
+        /// <summary>V1 通信クラス</summary>
+        private readonly UsbV1 _usb100;
+
+        /// <summary>受信コマンド → UI反映処理</summary>
+        private Dictionary<V1_CommandE, Action> _receiveCommandHandlersMap = new();
+
+        /// <summary>書込コマンド → 書込要求生成処理</summary>
+        private Dictionary<V1_CommandE, Action> _writeRequestCreatorsMap = new();
+
+        /// <summary>サブスレッドの通信中（応答待ち）</summary>
+        private bool isProcessing;
+
+        /// <summary>直近のコマンド処理の結果</summary>
+        private SettingCommResultE _lastCommandResult = SettingCommResultE.None;
+
+        /// <summary>値の連動調整中（ValueChanged の再入防止）</summary>
+        private bool f_value_adjusting;
+
+        /// <summary>工場出荷設定の復元中（UIの連動処理を止める）</summary>
+        private bool _isRestoreFactoryDefaults;
+
+        /// <summary>T08 設定温度ダウン：この値以上は OFF（NudThermoT08W の特殊値）</summary>
+        private const float setback_disable_temp = 20.5f;
+
+        /// <summary>T05 ステップダウン：この値以上は OFF（NudThermoT05W の特殊値）</summary>
+        private const float stepdown_disable_temp = 10.1f;
+
         #endregion
 
         #region --- V1用 初期化（コンストラクタ） ---

@@ -20,10 +20,10 @@ namespace DorvoLin.Forms.SettingForm.V1
 
         private static readonly HashSet<V1_CommandE> _writeCommandSet = new()
         {
-            V1_CommandE.SetData01, V1_CommandE.SetData02, V1_CommandE.SetData03, V1_CommandE.SetData04,
-            V1_CommandE.SetData05, V1_CommandE.SetData06, V1_CommandE.SetData07, V1_CommandE.SetData08,
-            V1_CommandE.SetData09, V1_CommandE.SetData10, V1_CommandE.SetData11, V1_CommandE.SetData12,
-            V1_CommandE.SetData13, V1_CommandE.SetData14, V1_CommandE.SetData15
+            V1_CommandE.SettingWriteProperty, V1_CommandE.SettingWriteRecord, V1_CommandE.SettingWriteProduct, V1_CommandE.SettingWriteBasic,
+            V1_CommandE.SettingWriteThermo, V1_CommandE.SettingWritePosition, V1_CommandE.SettingWriteLink, V1_CommandE.SettingWriteSensor,
+            V1_CommandE.SettingWritePid, V1_CommandE.SettingWriteFuzzy, V1_CommandE.SettingWriteLiquid, V1_CommandE.SettingWriteEev,
+            V1_CommandE.SettingWriteAdjust, V1_CommandE.SettingWriteError, V1_CommandE.SettingWriteSpare
         };
 
         private sealed class BasicModeRule
@@ -61,6 +61,56 @@ namespace DorvoLin.Forms.SettingForm.V1
             Timeout,
             FirmwareUpdatingReadBlocked,
             ResponseHandlerError
+        }
+
+        /// <summary>設定ファイルのセクション名（nameof で使用）</summary>
+        private enum SettingRecord
+        {
+            Property,
+            Record,
+            Product,
+            Basic,
+            Thermo,
+            Position,
+            Link,
+            Sensor,
+            Pid,
+            Fuzzy,
+            Liquid,
+            Eev,
+            Adjust,
+            Error,
+            Spare
+        }
+
+        /// <summary>基板制御モード（F01 の選択位置）</summary>
+        private enum BasicControlMode
+        {
+            /// <summary>MODE8：連動運転（F02 の連動運転モードに従う）</summary>
+            CONTROL_LINK_EXTERNAL = 7
+        }
+
+        private static class YnLinkE
+        {
+            /// <summary>親子通信アドレス（C01 の選択位置：items_LinkAddress の並び）</summary>
+            public enum addr
+            {
+                Single,
+                Parent,
+                Child1,
+                Child2,
+                Child3
+            }
+        }
+
+        private static class YnErrorE
+        {
+            /// <summary>異常時のリセット（E02 の選択位置：items_ResetError の並び）</summary>
+            public enum reset
+            {
+                Manual,
+                Return
+            }
         }
     }
 }

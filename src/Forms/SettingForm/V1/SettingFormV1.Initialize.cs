@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
 using System.Windows.Forms;
@@ -31,7 +33,7 @@ namespace DorvoLin.Forms.SettingForm.V1
             try
             {
                 //直接クラスを引数や返り値することは出来ないが、辞書型を使ってシリアライズ可能であることがわかった
-                Dictionary<string, object> dict = new Dictionary<string, object>();
+                Dictionary<string, object?> dict = new Dictionary<string, object?>();
                 ExtractDeviceSettingsToDictionary<SettingPropertyC>(dict, nameof(SettingRecord.Property), _usb100.SettingReadProperty.Response);
                 ExtractDeviceSettingsToDictionary<SettingRecordC>(  dict, nameof(SettingRecord.Record),   _usb100.SettingReadRecord.Response);
                 ExtractDeviceSettingsToDictionary<SettingProductC>(dict, nameof(SettingRecord.Product),  _usb100.SettingReadProduct.Response);
@@ -117,6 +119,107 @@ namespace DorvoLin.Forms.SettingForm.V1
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// 設定ファイル（.sellerix）の暗号化キー。UpdateFormV200 も同じキーで読み書きするため、ファイルは両画面で相互に使える
+        /// </summary>
+        internal const string Password = "SETTINGS_FILE_KEY_PLACEHOLDER";
+
+        /// <summary>設定ファイル先頭のソルトのバイト数（続いて IV 16バイト、残りが暗号文）</summary>
+        private const int SaltSize = 16;
+
+        /// <summary>キー導出（PBKDF2）の反復回数</summary>
+        private const int KeyIterations = 10000;
+
+        /// <summary>
+        /// JSON 文字列を AES で暗号化する。出力は ソルト + IV + 暗号文
+        /// </summary>
+        public static byte[] Encrypt(string json, string key)
+        {
+            byte[] salt = new byte[SaltSize];
+            using (var rng = RandomNumberGenerator.Create())
+            {
+                rng.GetBytes(salt);
+            }
+            using Aes aes = Aes.Create();
+            aes.Key = DeriveKey(key, salt);
+            aes.GenerateIV();
+            byte[] plain = Encoding.UTF8.GetBytes(json);
+            using ICryptoTransform encryptor = aes.CreateEncryptor();
+            byte[] cipher = encryptor.TransformFinalBlock(plain, 0, plain.Length);
+            return salt.Concat(aes.IV).Concat(cipher).ToArray();
+        }
+
+        /// <summary>
+        /// Encrypt で暗号化したデータを JSON 文字列に戻す（ヘッダーのソルト・IV を読み、残りを復号）
+        /// </summary>
+        public static string Decrypt(byte[] data, string key)
+        {
+            using var ms = new MemoryStream(data);
+            byte[] salt = ms.ReadExactly(SaltSize);
+            using Aes aes = Aes.Create();
+            aes.Key = DeriveKey(key, salt);
+            aes.IV = ms.ReadExactly(aes.BlockSize / 8);
+            byte[] cipher = ms.ReadToEndBytes();
+            using ICryptoTransform decryptor = aes.CreateDecryptor();
+            byte[] plain = decryptor.TransformFinalBlock(cipher, 0, cipher.Length);
+            return Encoding.UTF8.GetString(plain);
+        }
+
+        /// <summary>キー文字列とソルトから AES-256 のキーを導出する</summary>
+        private static byte[] DeriveKey(string key, byte[] salt)
+        {
+            using var kdf = new Rfc2898DeriveBytes(key, salt, KeyIterations);
+            return kdf.GetBytes(32);
+        }
+
+        /// <summary>
+        /// フレームの設定値（ISettingValue のフィールド）を "セクション.フィールド名" をキーにして辞書へ格納する（V1/V2 共通）
+        /// </summary>
+        public static void ExtractDeviceSettingsToDictionary<T>(Dictionary<string, object?> dict, string section, T frame)
+        {
+            foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (field.GetValue(frame) is ValueConverterC.ISettingValue setting)
+                {
+                    dict[$"{section}.{field.Name}"] = setting.DynamicValue;
+                }
+            }
+        }
+
+        /// <summary>
+        /// JSON の値を指定の型の値（ボックス化）にする。読めない場合は null
+        /// </summary>
+        public static object? ParseJson(JsonElement element, Type type)
+        {
+            try
+            {
+                return JsonSerializer.Deserialize(element.GetRawText(), type);
+            }
+            catch (JsonException)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 辞書の "セクション.フィールド名" の値を、フレームの設定値（ISettingValue のフィールド）へセットする（V1/V2 共通）
+        /// </summary>
+        public static void CopyImportedValuesToRequest<T>(Dictionary<string, JsonElement> dict, string section, T target)
+        {
+            foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (field.GetValue(target) is not ValueConverterC.ISettingValue setting
+                    || !dict.TryGetValue($"{section}.{field.Name}", out JsonElement element))
+                {
+                    continue;
+                }
+
+                object value = ParseJson(element, setting.DynamicValue.GetType())
+                    ?? throw new InvalidDataException($"{setting.Title}：設定ファイルの値を読み込めません。（{element.GetRawText()}）");
+                setting.SetDynamicValue(value);
             }
         }
 
@@ -479,7 +582,7 @@ namespace DorvoLin.Forms.SettingForm.V1
                 foreach (Control ctrl in GetAllControls(tabBasic))
                 {
                     if (ctrl is Label) continue;
-                    if (ctrl.Name.Contains(pattern, StringComparison.Ordinal))
+                    if (ctrl.Name.Contains(pattern))
                     {
                         SetControlEnabled(ctrl, isEnabled);
                         if (ctrl is NumericUpDown || ctrl is ComboBox || ctrl is DomainUpDown)

@@ -142,6 +142,16 @@ namespace DorvoLin.Forms.SettingForm.V1
             SetControlValue(TxtPositionL11R, positionFrame.OffsetMax.Value.ToString());
             SetControlValue(TxtPositionL12R, positionFrame.OffsetMin.Value.ToString());
         }
+        private void ApplyDeviceSettingsToCurrentUI_Link(SettingLinkC linkFrame)
+        {
+            SetControlValue(TxtLinkC01R, items_LinkAddress[(int)linkFrame.LinkAddress.Value]);
+            SetControlValue(TxtLinkC02R, items_LinkEnable[linkFrame.LinkEnable1.Value ? 1 : 0]);
+            SetControlValue(TxtLinkC03R, items_LinkEnable[linkFrame.LinkEnable2.Value ? 1 : 0]);
+            SetControlValue(TxtLinkC04R, items_LinkEnable[linkFrame.LinkEnable3.Value ? 1 : 0]);
+            SetControlValue(TxtLinkC05R, linkFrame.SlaveAddress.Value.ToString());
+            SetControlValue(TxtLinkC06R, items_BaudRate[(int)linkFrame.BaudRate.Value]);
+            SetControlValue(TxtLinkC07R, items_Parity[(int)linkFrame.ParityBit.Value]);
+        }
         private void ApplyDeviceSettingsToCurrentUI_Sensor(SettingSensorC sensorFrame)
         {
             SetControlValue(TxtSensorS01R, sensorFrame.OffsetT1.Value.ToString("F1"));

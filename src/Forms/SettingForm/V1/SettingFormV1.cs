@@ -39,6 +39,15 @@ namespace DorvoLin.Forms.SettingForm.V1
     public partial class SettingFormV1 : Form, ISettingForm
     {
         /// <summary>
+        /// 受信コマンド→UI反映処理、書込コマンド→書込要求生成処理 の各マップを構築します。
+        /// </summary>
+        private void InitializeSettingFormHandlers()
+        {
+            RegisterReceiveCommandHandlersMap();
+            RegisterWriteRequestCreatorsMap();
+        }
+
+        /// <summary>
         /// 応答コマンド（V1_CommandE）→ 反映処理（Action）のマップを構築します。
         /// 
         /// 目的：
@@ -47,46 +56,47 @@ namespace DorvoLin.Forms.SettingForm.V1
         ///   V1では辞書が「コマンド→処理」の変換表として機能します。
         /// 
         /// 使い方：
-        /// - 読み取り応答：V1_CommandE.SettingXXXReadResponse → ReceiveReadResponse_XXX()
-        /// - 書き込み応答：V1_CommandE.SettingXXXWriteResponse → ReceiveWriteResponse_XXX()
+        /// - 読み取り応答：V1_CommandE.SettingReadXXX → ReceiveReadResponse_XXX()
+        /// - 書き込み応答：V1_CommandE.SettingWriteXXX → ReceiveWriteResponse_XXX()
+        /// - StartForm は要求時のコマンドで Receive を呼ぶため、キーは要求のコマンド（読込 0x10-0x1E / 書込 0x20-0x2E）です。
         /// </summary>
         private void RegisterReceiveCommandHandlersMap()
         {
             // V1 Read Response
             _receiveCommandHandlersMap = new Dictionary<V1_CommandE, Action>
             {
-                { V1_CommandE.SettingPropertyReadResponse,  ReceiveReadResponse_Property },
-                { V1_CommandE.SettingRecordReadResponse,    ReceiveReadResponse_Record },
-                { V1_CommandE.SettingProductReadResponse,   ReceiveReadResponse_Product },
-                { V1_CommandE.SettingBasicReadResponse,     ReceiveReadResponse_Basic },
-                { V1_CommandE.SettingThermoReadResponse,    ReceiveReadResponse_Thermo },
-                { V1_CommandE.SettingPositionReadResponse,  ReceiveReadResponse_Position },
-                { V1_CommandE.SettingLinkReadResponse,      ReceiveReadResponse_Link },
-                { V1_CommandE.SettingSensorReadResponse,    ReceiveReadResponse_Sensor },
-                { V1_CommandE.SettingPidReadResponse,       ReceiveReadResponse_Pid },
-                { V1_CommandE.SettingFuzzyReadResponse,     ReceiveReadResponse_Fuzzy },
-                { V1_CommandE.SettingLiquidReadResponse,    ReceiveReadResponse_Liquid },
-                { V1_CommandE.SettingEevReadResponse,       ReceiveReadResponse_Eev },
-                { V1_CommandE.SettingAdjustReadResponse,    ReceiveReadResponse_Adjust },
-                { V1_CommandE.SettingErrorReadResponse,     ReceiveReadResponse_Error },
-                { V1_CommandE.SettingSpareReadResponse,     ReceiveReadResponse_Spare },
+                { V1_CommandE.SettingReadProperty,  ReceiveReadResponse_Property },
+                { V1_CommandE.SettingReadRecord,    ReceiveReadResponse_Record },
+                { V1_CommandE.SettingReadProduct,   ReceiveReadResponse_Product },
+                { V1_CommandE.SettingReadBasic,     ReceiveReadResponse_Basic },
+                { V1_CommandE.SettingReadThermo,    ReceiveReadResponse_Thermo },
+                { V1_CommandE.SettingReadPosition,  ReceiveReadResponse_Position },
+                { V1_CommandE.SettingReadLink,      ReceiveReadResponse_Link },
+                { V1_CommandE.SettingReadSensor,    ReceiveReadResponse_Sensor },
+                { V1_CommandE.SettingReadPid,       ReceiveReadResponse_Pid },
+                { V1_CommandE.SettingReadFuzzy,     ReceiveReadResponse_Fuzzy },
+                { V1_CommandE.SettingReadLiquid,    ReceiveReadResponse_Liquid },
+                { V1_CommandE.SettingReadEev,       ReceiveReadResponse_Eev },
+                { V1_CommandE.SettingReadAdjust,    ReceiveReadResponse_Adjust },
+                { V1_CommandE.SettingReadError,     ReceiveReadResponse_Error },
+                { V1_CommandE.SettingReadSpare,     ReceiveReadResponse_Spare },
 
                 // V1 Write Response
-                { V1_CommandE.SettingPropertyWriteResponse, ReceiveWriteResponse_Property },
-                { V1_CommandE.SettingRecordWriteResponse,   ReceiveWriteResponse_Record },
-                { V1_CommandE.SettingProductWriteResponse,  ReceiveWriteResponse_Product },
-                { V1_CommandE.SettingBasicWriteResponse,    ReceiveWriteResponse_Basic },
-                { V1_CommandE.SettingThermoWriteResponse,   ReceiveWriteResponse_Thermo },
-                { V1_CommandE.SettingPositionWriteResponse, ReceiveWriteResponse_Position },
-                { V1_CommandE.SettingLinkWriteResponse,     ReceiveWriteResponse_Link },
-                { V1_CommandE.SettingSensorWriteResponse,   ReceiveWriteResponse_Sensor },
-                { V1_CommandE.SettingPidWriteResponse,      ReceiveWriteResponse_Pid },
-                { V1_CommandE.SettingFuzzyWriteResponse,    ReceiveWriteResponse_Fuzzy },
-                { V1_CommandE.SettingLiquidWriteResponse,   ReceiveWriteResponse_Liquid },
-                { V1_CommandE.SettingEevWriteResponse,      ReceiveWriteResponse_Eev },
-                { V1_CommandE.SettingAdjustWriteResponse,   ReceiveWriteResponse_Adjust },
-                { V1_CommandE.SettingErrorWriteResponse,    ReceiveWriteResponse_Error },
-                { V1_CommandE.SettingSpareWriteResponse,    ReceiveWriteResponse_Spare },
+                { V1_CommandE.SettingWriteProperty, ReceiveWriteResponse_Property },
+                { V1_CommandE.SettingWriteRecord,   ReceiveWriteResponse_Record },
+                { V1_CommandE.SettingWriteProduct,  ReceiveWriteResponse_Product },
+                { V1_CommandE.SettingWriteBasic,    ReceiveWriteResponse_Basic },
+                { V1_CommandE.SettingWriteThermo,   ReceiveWriteResponse_Thermo },
+                { V1_CommandE.SettingWritePosition, ReceiveWriteResponse_Position },
+                { V1_CommandE.SettingWriteLink,     ReceiveWriteResponse_Link },
+                { V1_CommandE.SettingWriteSensor,   ReceiveWriteResponse_Sensor },
+                { V1_CommandE.SettingWritePid,      ReceiveWriteResponse_Pid },
+                { V1_CommandE.SettingWriteFuzzy,    ReceiveWriteResponse_Fuzzy },
+                { V1_CommandE.SettingWriteLiquid,   ReceiveWriteResponse_Liquid },
+                { V1_CommandE.SettingWriteEev,      ReceiveWriteResponse_Eev },
+                { V1_CommandE.SettingWriteAdjust,   ReceiveWriteResponse_Adjust },
+                { V1_CommandE.SettingWriteError,    ReceiveWriteResponse_Error },
+                { V1_CommandE.SettingWriteSpare,    ReceiveWriteResponse_Spare },
             };
         }
 
@@ -105,21 +115,21 @@ namespace DorvoLin.Forms.SettingForm.V1
             // V1 Write
             _writeRequestCreatorsMap = new Dictionary<V1_CommandE, Action>
             {
-                { V1_CommandE.SettingPropertyWriteRequest,  CreateWriteRequest_Property },
-                { V1_CommandE.SettingRecordWriteRequest,    CreateWriteRequest_Record },
-                { V1_CommandE.SettingProductWriteRequest,   CreateWriteRequest_Product },
-                { V1_CommandE.SettingBasicWriteRequest,     CreateWriteRequest_Basic },
-                { V1_CommandE.SettingThermoWriteRequest,    CreateWriteRequest_Thermo },
-                { V1_CommandE.SettingPositionWriteRequest,  CreateWriteRequest_Position },
-                { V1_CommandE.SettingLinkWriteRequest,      CreateWriteRequest_Link },
-                { V1_CommandE.SettingSensorWriteRequest,    CreateWriteRequest_Sensor },
-                { V1_CommandE.SettingPidWriteRequest,       CreateWriteRequest_Pid },
-                { V1_CommandE.SettingFuzzyWriteRequest,     CreateWriteRequest_Fuzzy },
-                { V1_CommandE.SettingLiquidWriteRequest,    CreateWriteRequest_Liquid },
-                { V1_CommandE.SettingEevWriteRequest,       CreateWriteRequest_Eev },
-                { V1_CommandE.SettingAdjustWriteRequest,    CreateWriteRequest_Adjust },
-                { V1_CommandE.SettingErrorWriteRequest,     CreateWriteRequest_Error },
-                { V1_CommandE.SettingSpareWriteRequest,     CreateWriteRequest_Spare },
+                { V1_CommandE.SettingWriteProperty,  CreateWriteRequest_Property },
+                { V1_CommandE.SettingWriteRecord,    CreateWriteRequest_Record },
+                { V1_CommandE.SettingWriteProduct,   CreateWriteRequest_Product },
+                { V1_CommandE.SettingWriteBasic,     CreateWriteRequest_Basic },
+                { V1_CommandE.SettingWriteThermo,    CreateWriteRequest_Thermo },
+                { V1_CommandE.SettingWritePosition,  CreateWriteRequest_Position },
+                { V1_CommandE.SettingWriteLink,      CreateWriteRequest_Link },
+                { V1_CommandE.SettingWriteSensor,    CreateWriteRequest_Sensor },
+                { V1_CommandE.SettingWritePid,       CreateWriteRequest_Pid },
+                { V1_CommandE.SettingWriteFuzzy,     CreateWriteRequest_Fuzzy },
+                { V1_CommandE.SettingWriteLiquid,    CreateWriteRequest_Liquid },
+                { V1_CommandE.SettingWriteEev,       CreateWriteRequest_Eev },
+                { V1_CommandE.SettingWriteAdjust,    CreateWriteRequest_Adjust },
+                { V1_CommandE.SettingWriteError,     CreateWriteRequest_Error },
+                { V1_CommandE.SettingWriteSpare,     CreateWriteRequest_Spare },
             };
         }
         /// <summary>
