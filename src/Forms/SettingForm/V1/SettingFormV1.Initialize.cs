@@ -365,7 +365,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         private static void InitializeDud(DomainUpDown dud, UsbXXXGenericC.SettingUshortC setting, string[] items)
         {
             dud.Items.Clear();
-            dud.Items.AddRange(items.Reverse().ToArray());
+            dud.Items.AddRange(Enumerable.Reverse(items).ToArray());
         }
 
         private static void InitializeNud(NumericUpDown nud, ISettingRange setting, int? decimalPlaces = null)

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DorvoLin.Common;
 using DorvoLin.Common.Enums;
 using DorvoLin.Forms.Interfaces;
+using DorvoLin.Usb.V1;
 using DorvoLin.Usb.V1.Enums;
 using DorvoLin.Usb.V1.Setting;
 
@@ -460,6 +461,34 @@ namespace DorvoLin.Forms.SettingForm.V1
             if (!_writeRequestCreatorsMap.TryGetValue(command, out Action createWriteRequestFromUI))
                 return;
             createWriteRequestFromUI();
+        }
+
+        /// <summary>
+        /// 書込要求（SettingWriteXXX.Request）を、直前に読み込んだデバイスの値（SettingReadXXX.Response）から始める。
+        /// CreateWriteRequest_XXX は画面にある項目だけをセットするため、画面に無い設定値（センサーのフィルタ・PID の α/β/γ/η 等）は
+        /// これによりデバイスの値のまま書き込まれる。
+        /// </summary>
+        private void CopyReadResponsesToWriteRequests()
+        {
+            CopyFrameValues(_usb100.SettingReadBasic.Response, _usb100.SettingWriteBasic.Request);
+            CopyFrameValues(_usb100.SettingReadThermo.Response, _usb100.SettingWriteThermo.Request);
+            CopyFrameValues(_usb100.SettingReadPosition.Response, _usb100.SettingWritePosition.Request);
+            CopyFrameValues(_usb100.SettingReadLink.Response, _usb100.SettingWriteLink.Request);
+            CopyFrameValues(_usb100.SettingReadSensor.Response, _usb100.SettingWriteSensor.Request);
+            CopyFrameValues(_usb100.SettingReadPid.Response, _usb100.SettingWritePid.Request);
+            CopyFrameValues(_usb100.SettingReadFuzzy.Response, _usb100.SettingWriteFuzzy.Request);
+            CopyFrameValues(_usb100.SettingReadLiquid.Response, _usb100.SettingWriteLiquid.Request);
+            CopyFrameValues(_usb100.SettingReadError.Response, _usb100.SettingWriteError.Request);
+            CopyFrameValues(_usb100.SettingReadAdjust.Response, _usb100.SettingWriteAdjust.Request);
+        }
+
+        /// <summary>
+        /// 同じ型のフレームのバッファを写して値へ展開する
+        /// </summary>
+        private static void CopyFrameValues(FrameC from, FrameC to)
+        {
+            Array.Copy(from.Buffer, to.Buffer, to.Length);
+            ((dynamic)to).BufferToValue();
         }
 
         /// <summary>

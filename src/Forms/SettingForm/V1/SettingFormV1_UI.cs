@@ -421,7 +421,8 @@ namespace DorvoLin.Forms.SettingForm.V1 {
 					return;
 				}
 
-				// 全設定を書込
+				// 全設定を書込（画面に無い設定値はデバイスの値のまま）
+				CopyReadResponsesToWriteRequests();
 				WriteAllSettingsToDevice();
 				MessageBox.Show("書き込みが完了しました。", "完了", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
