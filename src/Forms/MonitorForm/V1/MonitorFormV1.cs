@@ -137,7 +137,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
                     append: false,                       // 新規作成
                     encoding: new UTF8Encoding(true));   // BOM 付き UTF-8
 
-                string header = string.Join(',', _gridItems.Select(i => i.Item1));
+                string header = string.Join(",", _gridItems.Select(i => i.Item1));
                 WriteCSV(header);
             }
             catch (Exception ex)
@@ -159,7 +159,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
 
             if (_writePath == null) return;
 
-            string line = string.Join(',',
+            string line = string.Join(",",
                 _gridItems.Select(i => i.Item2(res)));
 
             WriteCSV(line);
@@ -917,7 +917,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
             int s = dt.Second;
             bool isZero = h == 0 && m == 0 && s == 0;
 
-            return isZero ? DateOnly.FromDateTime(dt).ToString() : dt.ToString("HH:mm:ss");
+            return isZero ? dt.ToShortDateString() : dt.ToString("HH:mm:ss");
         }
 
         private static string FormatTemp(float value)
