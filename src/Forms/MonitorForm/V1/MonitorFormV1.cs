@@ -680,9 +680,9 @@ namespace DorvoLin.Forms.MonitorForm.V1
 
             // FormsPlotのレイアウトを上下3分割に配置（全11行を 6:3:2 で分割）
             ScottPlot.MultiplotLayouts.CustomGrid layout = new();
-            layout.Set(PltMonitorGraph.Multiplot.GetPlot(0), new GridCell(0, 0, 11, 1, 1, 6));
-            layout.Set(PltMonitorGraph.Multiplot.GetPlot(1), new GridCell(6, 0, 11, 1, 1, 3));
-            layout.Set(PltMonitorGraph.Multiplot.GetPlot(2), new GridCell(9, 0, 11, 1, 1, 2));
+            layout.Set(PltMonitorGraph.Multiplot.GetPlot(0), new GridCell(0, 0, 11, 1, 6, 1));
+            layout.Set(PltMonitorGraph.Multiplot.GetPlot(1), new GridCell(6, 0, 11, 1, 3, 1));
+            layout.Set(PltMonitorGraph.Multiplot.GetPlot(2), new GridCell(9, 0, 11, 1, 2, 1));
             PltMonitorGraph.Multiplot.Layout = layout;
 
             // X軸表示のみを共有
