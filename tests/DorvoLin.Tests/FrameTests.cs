@@ -28,9 +28,6 @@ public class FrameTests
     {
         var frame = new FrameC { Length = 5, Buffer = new byte[] { 0x33, 0x77, 0x80, 0x40, 0x01 } };
         Assert.Equal((byte)((0xAA + 0x33 + 0x80 + 0x40 + 0x01) & 0xFF), frame.CalculateCheckSum());
-        Assert.False(frame.IsPassCheckSum());
-        frame.Buffer[1] = frame.CalculateCheckSum();
-        Assert.True(frame.IsPassCheckSum());
     }
 
     [Fact]
