@@ -137,7 +137,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
                     append: false,                       // 新規作成
                     encoding: new UTF8Encoding(true));   // BOM 付き UTF-8
 
-                string header = string.Join(',', _gridItems.Select(i => i.Item1));
+                string header = string.Join(",", _gridItems.Select(i => i.Item1));
                 WriteCSV(header);
             }
             catch (Exception ex)
@@ -159,7 +159,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
 
             if (_writePath == null) return;
 
-            string line = string.Join(',',
+            string line = string.Join(",",
                 _gridItems.Select(i => i.Item2(res)));
 
             WriteCSV(line);
@@ -680,9 +680,9 @@ namespace DorvoLin.Forms.MonitorForm.V1
 
             // FormsPlotのレイアウトを上下3分割に配置（全11行を 6:3:2 で分割）
             ScottPlot.MultiplotLayouts.CustomGrid layout = new();
-            layout.Set(PltMonitorGraph.Multiplot.GetPlot(0), new GridCell(0, 0, 11, 1, 1, 6));
-            layout.Set(PltMonitorGraph.Multiplot.GetPlot(1), new GridCell(6, 0, 11, 1, 1, 3));
-            layout.Set(PltMonitorGraph.Multiplot.GetPlot(2), new GridCell(9, 0, 11, 1, 1, 2));
+            layout.Set(PltMonitorGraph.Multiplot.GetPlot(0), new GridCell(0, 0, 11, 1, 6, 1));
+            layout.Set(PltMonitorGraph.Multiplot.GetPlot(1), new GridCell(6, 0, 11, 1, 3, 1));
+            layout.Set(PltMonitorGraph.Multiplot.GetPlot(2), new GridCell(9, 0, 11, 1, 2, 1));
             PltMonitorGraph.Multiplot.Layout = layout;
 
             // X軸表示のみを共有
@@ -917,7 +917,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
             int s = dt.Second;
             bool isZero = h == 0 && m == 0 && s == 0;
 
-            return isZero ? DateOnly.FromDateTime(dt).ToString() : dt.ToString("HH:mm:ss");
+            return isZero ? dt.ToString("d") : dt.ToString("HH:mm:ss");
         }
 
         private static string FormatTemp(float value)
