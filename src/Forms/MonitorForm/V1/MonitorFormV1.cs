@@ -63,7 +63,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
             ( "時間   [HH:mm:ss]",   _     => $"{DateTime.Now:HH:mm:ss}" ),
             ( "T1温度 [℃]",          r => $"{FormatTemp(r.FilterT1.Value)}" ),
             ( "T2温度 [℃]",          r => $"{FormatTemp(r.FilterT2.Value)}" ),
-            ( "現在状態 [℃]",        r => $"{FormatTemp(r.State.Value)}" ),
+            ( "T3温度 [℃]",          r => $"{FormatTemp(r.FilterT3.Value)}" ),
             ( "PG圧力 [MPa]",        r => $"{r.FilterPgPressure.Value:F3}" ),
             ( "PG温度 [℃]",          r => $"{FormatTemp(r.FilterPgTemperature.Value)}" ),
             ( "過熱度目標値 [K]",    r => $"{r.SuperheatTarget.Value:F1}" ),
