@@ -49,7 +49,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
         private double _tempYMax = 60.0;
         private double _pressYMin = -0.4;
         private double _pressYMax = 2.4;
-        private UsbV1 _usb100;
+        private dynamic _usb100 => _startForm.ActiveUsbModule!;   // 通信開始で StartForm が選んだモジュール（V1 / V2）
         private string _csvPath = string.Empty;
         private DateTime _currentDate = DateTime.Today;
         private bool _isTempAxisZoomed;
@@ -57,7 +57,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
         private System.Drawing.Point _lastMousePos;
         private volatile StreamWriter? _writePath;
 
-        private readonly (string, Func<ReadingMonitorC, string>)[] _gridItems =
+        private readonly (string, Func<dynamic, string>)[] _gridItems =
         {   //      <ヘッダ名    : フォーマット>
             ( "年月日 [yyyy/MM/dd]", _     => $"{DateTime.Now:yyyy/MM/dd}" ),
             ( "時間   [HH:mm:ss]",   _     => $"{DateTime.Now:HH:mm:ss}" ),
@@ -71,9 +71,9 @@ namespace DorvoLin.Forms.MonitorForm.V1
             ( "現在開度 [pulse]",    r => $"{r.PositionNow.Value:D0}" ),
             ( "上限開度 [pulse]",    r => $"{r.PositionMax.Value:D0}" ),
             ( "下限開度 [pulse]",    r => $"{r.PositionMin.Value:D0}" ),
-            ( "サーモ状態 [-]",  r => $"{r.StateThermo.Value switch { 0 => "OFF", 1 => "ON", 2 => "─", _ => r.StateThermo.Value.ToString() }}" ),
+            ( "サーモ状態 [-]",  r => $"{(ushort)r.StateThermo.Value switch { 0 => "OFF", 1 => "ON", 2 => "─", _ => r.StateThermo.Value.ToString() }}" ),
             ( "起動信号 [-]",        r => $"{(r.SignalStart.Value  ? "ON" : "OFF")}" ),
-            ( "警報信号 [-]",        r => $"{(r.SignalAlarm.Value  ? "ON" : "OFF")}" ),
+            ( "警報信号 [-]",        r => $"{(r.ErrorStatus.Value != 0 ? "ON" : "OFF")}" ),
         };
 
         private Control[] AlarmPanels => new Control[]
@@ -150,7 +150,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
             }
         }
 
-        private void AppendCsv(ReadingMonitorC res)
+        private void AppendCsv(dynamic res)
         {
             if (DateTime.Today != _currentDate)
             {
@@ -338,7 +338,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
             }
         }
 
-        private void RefreshGrid(ReadingMonitorC res)
+        private void RefreshGrid(dynamic res)
         {
             for (int i = 0; i < _gridItems.Length; i++)
                 this.DgvTrendDataTable.Rows[i].Cells[ColumnIndexValue].Value =
@@ -664,7 +664,8 @@ namespace DorvoLin.Forms.MonitorForm.V1
 
         public void AddDummy()
         {
-            var now = DateTime.Now.ToOADate();
+            DateTime current = DateTime.Now;   // AddData と同じく秒以下を切り捨て（X は昇順でないと追加できない）
+            var now = current.AddMilliseconds(-current.Millisecond).ToOADate();
 
             foreach (var line in _linePlots)
             {
@@ -937,7 +938,6 @@ namespace DorvoLin.Forms.MonitorForm.V1
 
             // 必要な参照の保持
             _startForm = startForm;
-            _usb100 = startForm.Usb100;
 
             //--- 初期化
             Initialize();
@@ -1069,7 +1069,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
                 if (_usb100.IsResponseCompleted())
                 {
                     //--- 受信データ作成
-                    ReadingMonitorC res = _usb100.ReadingReadMonitor.Response;
+                    dynamic res = _usb100.ReadingReadMonitor.Response;
 
                     //--- 秒以下を切り捨て
                     DateTime current = DateTime.Now;
@@ -1092,7 +1092,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
 
                     //--- プロット（警報）
                     _linePlots[idx++].Add(now, res.SignalStart.Value ? 4.0 : 3.0); /* 起動開始 [-] */
-                    _linePlots[idx++].Add(now, res.SignalAlarm.Value ? 2.0 : 1.0); /* 警報信号 [-] */
+                    _linePlots[idx++].Add(now, res.ErrorStatus.Value != 0 ? 2.0 : 1.0); /* 警報信号 [-] （エラーフラグステイタスから） */
 
                     //--- エラー情報表示更新
                     UpdateAlarmStatus(res.ErrorStatus.Value);
