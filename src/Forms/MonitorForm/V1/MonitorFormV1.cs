@@ -1063,6 +1063,8 @@ namespace DorvoLin.Forms.MonitorForm.V1
 
         public void AddData()
         {
+            if (!this.BtnMonitorStop.Enabled) return;   // 計測停止後に届いた（停止前に要求済みの）応答は捨てる
+
             if (_usb100.UsbPort.IsOpen)
             {
                 //--- タイムアウトしていない場合処理実行
