@@ -104,40 +104,12 @@ public static class ValueConverterC
 		// ステップに合致しない場合 ValueConvertResults.StepConvert で初期値側のステップ値に丸めて返却。
 		if (step != 0f && step != 1f)
 		{
-			// 初期値を下回った場合は値を越えるまで下へ移動してから 1 ステップ戻す
-			if (fromValue < initial)
+			// 初期値からのステップ数を割り算で求める（float の誤差は丸めて吸収し、積み上げはしない）。端数があれば初期値側のステップ値にする
+			double steps = Math.Round(((double)fromValue - initial) / step, 3);
+			if (steps != Math.Truncate(steps))
 			{
-				float lowerI = initial;
-				lowerI -= step;
-
-				float beforeI = lowerI;
-				while (lowerI > fromValue && lowerI <= beforeI)
-				{
-					lowerI -= step;
-				}
-				if (fromValue != lowerI)
-				{
-					toValue = lowerI + step;
-					return ValueConvertResults.StepConvert;
-				}
-			}
-
-			// 初期値を上回った場合は値を越えるまで上へ移動してから 1 ステップ戻す
-			else if (fromValue > initial)
-			{
-				float upperI = initial;
-				upperI += step;
-
-				float beforeI = upperI;
-				while (upperI < fromValue && upperI >= beforeI)
-				{
-					upperI += step;
-				}
-				if (fromValue != upperI)
-				{
-					toValue = upperI - step;
-					return ValueConvertResults.StepConvert;
-				}
+				toValue = (float)(initial + Math.Truncate(steps) * step);
+				return ValueConvertResults.StepConvert;
 			}
 		}
 

@@ -358,8 +358,8 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// <summary>StartFormクラスのインスタンス変数</summary>
         private readonly StartForm.StartForm _startForm;
 
-        /// <summary>V1 通信クラス</summary>
-        private readonly UsbV1 _usb100;
+        /// <summary>通信クラス（StartForm が有効にしたモジュール：V1 は UsbV1、ファームウェア 200 は Usb200C。フレームは同じメンバー名）</summary>
+        private dynamic _usb100 => _startForm.ActiveUsbModule!;
 
         /// <summary>受信コマンド → UI反映処理</summary>
         private Dictionary<V1_CommandE, Action> _receiveCommandHandlersMap = new();
@@ -397,9 +397,6 @@ namespace DorvoLin.Forms.SettingForm.V1
         {
             InitializeComponent();
             _startForm = startForm;
-
-            // 通信クラスへのリンクを生成
-            _usb100 = _startForm.Usb100;
 
             InitializeSettingFormControls();
             InitializeSettingFormHandlers();
@@ -445,7 +442,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// <summary>
         /// サーモオン機能有効/無効に基づいて、ステップダウン機能OFF温度・設定温度OFF温度によるUI表示ルールを適用
         /// </summary>
-        private void ApplyThermoUIRule(SettingThermoC res, bool isThermoEnabled)
+        private void ApplyThermoUIRule(dynamic res, bool isThermoEnabled)
         {
             float stepTemp = res.DropTemperature.Value;
             float setbackTemp = res.SetbackTemperature.Value;

@@ -34,21 +34,21 @@ namespace DorvoLin.Forms.SettingForm.V1
             {
                 //直接クラスを引数や返り値することは出来ないが、辞書型を使ってシリアライズ可能であることがわかった
                 Dictionary<string, object?> dict = new Dictionary<string, object?>();
-                ExtractDeviceSettingsToDictionary<SettingPropertyC>(dict, nameof(SettingRecord.Property), _usb100.SettingReadProperty.Response);
-                ExtractDeviceSettingsToDictionary<SettingRecordC>(  dict, nameof(SettingRecord.Record),   _usb100.SettingReadRecord.Response);
-                ExtractDeviceSettingsToDictionary<SettingProductC>(dict, nameof(SettingRecord.Product),  _usb100.SettingReadProduct.Response);
-                ExtractDeviceSettingsToDictionary<SettingBasicC>(   dict, nameof(SettingRecord.Basic),    _usb100.SettingReadBasic.Response);
-                ExtractDeviceSettingsToDictionary<SettingThermoC>(  dict, nameof(SettingRecord.Thermo),   _usb100.SettingReadThermo.Response);
-                ExtractDeviceSettingsToDictionary<SettingPositionC>(dict, nameof(SettingRecord.Position), _usb100.SettingReadPosition.Response);
-                ExtractDeviceSettingsToDictionary<SettingLinkC>(    dict, nameof(SettingRecord.Link),     _usb100.SettingReadLink.Response);
-                ExtractDeviceSettingsToDictionary<SettingSensorC>(  dict, nameof(SettingRecord.Sensor),   _usb100.SettingReadSensor.Response);
-                ExtractDeviceSettingsToDictionary<SettingPidC>(     dict, nameof(SettingRecord.Pid),      _usb100.SettingReadPid.Response);
-                ExtractDeviceSettingsToDictionary<SettingFuzzyC>(   dict, nameof(SettingRecord.Fuzzy),    _usb100.SettingReadFuzzy.Response);
-                ExtractDeviceSettingsToDictionary<SettingLiquidC>(  dict, nameof(SettingRecord.Liquid),   _usb100.SettingReadLiquid.Response);
-                ExtractDeviceSettingsToDictionary<SettingEevC>(     dict, nameof(SettingRecord.Eev),      _usb100.SettingReadEev.Response);
-                ExtractDeviceSettingsToDictionary<SettingAdjustC>(  dict, nameof(SettingRecord.Adjust),   _usb100.SettingReadAdjust.Response);
-                ExtractDeviceSettingsToDictionary<SettingErrorC>(   dict, nameof(SettingRecord.Error),    _usb100.SettingReadError.Response);
-                ExtractDeviceSettingsToDictionary<SettingSpareC>(   dict, nameof(SettingRecord.Spare),    _usb100.SettingReadSpare.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Property), _usb100.SettingReadProperty.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Record),   _usb100.SettingReadRecord.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Product),  _usb100.SettingReadProduct.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Basic),    _usb100.SettingReadBasic.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Thermo),   _usb100.SettingReadThermo.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Position), _usb100.SettingReadPosition.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Link),     _usb100.SettingReadLink.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Sensor),   _usb100.SettingReadSensor.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Pid),      _usb100.SettingReadPid.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Fuzzy),    _usb100.SettingReadFuzzy.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Liquid),   _usb100.SettingReadLiquid.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Eev),      _usb100.SettingReadEev.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Adjust),   _usb100.SettingReadAdjust.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Error),    _usb100.SettingReadError.Response);
+                ExtractDeviceSettingsToDictionary(dict, nameof(SettingRecord.Spare),    _usb100.SettingReadSpare.Response);
                 var options = new JsonSerializerOptions
                 {
                     WriteIndented = true
@@ -95,21 +95,21 @@ namespace DorvoLin.Forms.SettingForm.V1
                             : File.ReadAllText(ofd.FileName, Encoding.UTF8);
 
                 var dict = JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(json);
-                CopyImportedValuesToRequest<SettingPropertyC>(dict, nameof(SettingRecord.Property), _usb100.SettingWriteProperty.Request);
-                CopyImportedValuesToRequest<SettingRecordC>(dict,   nameof(SettingRecord.Record),   _usb100.SettingWriteRecord.Request);
-                CopyImportedValuesToRequest<SettingProductC>(dict,  nameof(SettingRecord.Product),  _usb100.SettingWriteProduct.Request);
-                CopyImportedValuesToRequest<SettingBasicC>(dict,    nameof(SettingRecord.Basic),    _usb100.SettingWriteBasic.Request);
-                CopyImportedValuesToRequest<SettingThermoC>(dict,   nameof(SettingRecord.Thermo),   _usb100.SettingWriteThermo.Request);
-                CopyImportedValuesToRequest<SettingPositionC>(dict, nameof(SettingRecord.Position), _usb100.SettingWritePosition.Request);
-                CopyImportedValuesToRequest<SettingLinkC>(dict,     nameof(SettingRecord.Link),     _usb100.SettingWriteLink.Request);
-                CopyImportedValuesToRequest<SettingSensorC>(dict,   nameof(SettingRecord.Sensor),   _usb100.SettingWriteSensor.Request);
-                CopyImportedValuesToRequest<SettingPidC>(dict,      nameof(SettingRecord.Pid),      _usb100.SettingWritePid.Request);
-                CopyImportedValuesToRequest<SettingFuzzyC>(dict,    nameof(SettingRecord.Fuzzy),    _usb100.SettingWriteFuzzy.Request);
-                CopyImportedValuesToRequest<SettingLiquidC>(dict,   nameof(SettingRecord.Liquid),   _usb100.SettingWriteLiquid.Request);
-                CopyImportedValuesToRequest<SettingEevC>(dict,      nameof(SettingRecord.Eev),      _usb100.SettingWriteEev.Request);
-                CopyImportedValuesToRequest<SettingAdjustC>(dict,   nameof(SettingRecord.Adjust),   _usb100.SettingWriteAdjust.Request);
-                CopyImportedValuesToRequest<SettingErrorC>(dict,    nameof(SettingRecord.Error),    _usb100.SettingWriteError.Request);
-                CopyImportedValuesToRequest<SettingSpareC>(dict,    nameof(SettingRecord.Spare),    _usb100.SettingWriteSpare.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Property), _usb100.SettingWriteProperty.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Record),   _usb100.SettingWriteRecord.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Product),  _usb100.SettingWriteProduct.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Basic),    _usb100.SettingWriteBasic.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Thermo),   _usb100.SettingWriteThermo.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Position), _usb100.SettingWritePosition.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Link),     _usb100.SettingWriteLink.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Sensor),   _usb100.SettingWriteSensor.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Pid),      _usb100.SettingWritePid.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Fuzzy),    _usb100.SettingWriteFuzzy.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Liquid),   _usb100.SettingWriteLiquid.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Eev),      _usb100.SettingWriteEev.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Adjust),   _usb100.SettingWriteAdjust.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Error),    _usb100.SettingWriteError.Request);
+                CopyImportedValuesToRequest(dict, nameof(SettingRecord.Spare),    _usb100.SettingWriteSpare.Request);
 
                 ApplyAllRequestToWriteUI();
                 WriteAllSettingsToDevice();
@@ -479,6 +479,8 @@ namespace DorvoLin.Forms.SettingForm.V1
         {
             foreach (Control ctrl in tlp.Controls)
             {
+                // 設定名称のラベルは「基本設定」タブと同じくセルに合わせる（高さ 19 固定では行の高いフォントで文字が描かれない）
+                if (ctrl is Label lbl && lbl.Dock == DockStyle.None) lbl.Dock = DockStyle.Fill;
                 if (ctrl is not TextBox txt) continue;
 
                 var pos = tlp.GetPositionFromControl(txt);
@@ -567,7 +569,7 @@ namespace DorvoLin.Forms.SettingForm.V1
             };
         }
 
-        private void ApplyBasicModeUIRule(SettingBasicC resBasic, BasicModeRule rule)
+        private void ApplyBasicModeUIRule(dynamic resBasic, BasicModeRule rule)
         {
             // ベーシック画面 モード
             SetControlEnabled(CmbBasicF01W, true);

@@ -96,7 +96,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         #endregion
 
         #region フォーム開始時（フレーム）→現在値（UI）へ反映（読み取り分）
-        private void ApplyDeviceSettingsToCurrentUI_Basic(SettingBasicC basicFrame)
+        private void ApplyDeviceSettingsToCurrentUI_Basic(dynamic basicFrame)
         {
             SetControlValue(TxtBasicF01R, items_ControlMode[(int)basicFrame.ModeControl.Value]);
             SetControlValue(TxtBasicF02R, items_LinkMode[(int)basicFrame.ModeLink.Value]);
@@ -112,7 +112,7 @@ namespace DorvoLin.Forms.SettingForm.V1
             SetControlValue(TxtBasicF12R, basicFrame.SuperheatOffset.Value.ToString("F1"));
             SetControlValue(TxtBasicF13R, basicFrame.StandbyPosition.Value.ToString());
         }
-        private void ApplyDeviceSettingsToCurrentUI_Thermo(SettingThermoC thermoFrame)
+        private void ApplyDeviceSettingsToCurrentUI_Thermo(dynamic thermoFrame)
         {
             SetControlValue(TxtThermoF05R, thermoFrame.TemperatureRoom.Value.ToString("F1"));
             SetControlValue(TxtThermoT01R, thermoFrame.Differential.Value.ToString("F1"));
@@ -126,7 +126,7 @@ namespace DorvoLin.Forms.SettingForm.V1
             SetControlValue(TxtThermoT09R, thermoFrame.SetbackTimeStart.Value.ToString());
             SetControlValue(TxtThermoT10R, thermoFrame.SetbackTemperatureRelease.Value.ToString("F1"));
         }
-        private void ApplyDeviceSettingsToCuurentUI_Position(SettingPositionC positionFrame)
+        private void ApplyDeviceSettingsToCuurentUI_Position(dynamic positionFrame)
         {
             SetControlValue(TxtPositionL01R, items_PositionLimitMode[(int)positionFrame.PositionMode.Value]);
             SetControlValue(TxtPositionL02R, positionFrame.PositionMax.Value.ToString());
@@ -142,7 +142,7 @@ namespace DorvoLin.Forms.SettingForm.V1
             SetControlValue(TxtPositionL11R, positionFrame.OffsetMax.Value.ToString());
             SetControlValue(TxtPositionL12R, positionFrame.OffsetMin.Value.ToString());
         }
-        private void ApplyDeviceSettingsToCurrentUI_Link(SettingLinkC linkFrame)
+        private void ApplyDeviceSettingsToCurrentUI_Link(dynamic linkFrame)
         {
             SetControlValue(TxtLinkC01R, items_LinkAddress[(int)linkFrame.LinkAddress.Value]);
             SetControlValue(TxtLinkC02R, items_LinkEnable[linkFrame.LinkEnable1.Value ? 1 : 0]);
@@ -152,14 +152,14 @@ namespace DorvoLin.Forms.SettingForm.V1
             SetControlValue(TxtLinkC06R, items_BaudRate[(int)linkFrame.BaudRate.Value]);
             SetControlValue(TxtLinkC07R, items_Parity[(int)linkFrame.ParityBit.Value]);
         }
-        private void ApplyDeviceSettingsToCurrentUI_Sensor(SettingSensorC sensorFrame)
+        private void ApplyDeviceSettingsToCurrentUI_Sensor(dynamic sensorFrame)
         {
             SetControlValue(TxtSensorS01R, sensorFrame.OffsetT1.Value.ToString("F1"));
             SetControlValue(TxtSensorS02R, sensorFrame.OffsetT2.Value.ToString("F1"));
             SetControlValue(TxtSensorS03R, sensorFrame.OffsetT3.Value.ToString("F1"));
             SetControlValue(TxtSensorS04R, sensorFrame.OffsetPg.Value.ToString("F3"));
         }
-        private void ApplyDeviceSettingsToCurrentUI_Liquid(SettingLiquidC liquidFrame)
+        private void ApplyDeviceSettingsToCurrentUI_Liquid(dynamic liquidFrame)
         {
             SetControlValue(TxtLiquidB01R, liquidFrame.SuperheatThreshold.Value.ToString("F1"));
             SetControlValue(TxtLiquidB02R, liquidFrame.Manipulate.Value.ToString());
@@ -167,27 +167,27 @@ namespace DorvoLin.Forms.SettingForm.V1
             SetControlValue(TxtLiquidB04R, liquidFrame.TimeNoLiquid.Value.ToString());
             SetControlValue(TxtLiquidB05R, liquidFrame.Temperature.Value.ToString("F1"));
         }
-        private void ApplyDeviceSettingsToCurrentUI_Error(SettingErrorC errorFrame)
+        private void ApplyDeviceSettingsToCurrentUI_Error(dynamic errorFrame)
         {
             SetControlValue(TxtErrorE01R, errorFrame.PositionFault.Value.ToString());
             SetControlValue(TxtErrorE02R, items_ResetError[(int)errorFrame.ResetError.Value]);
             SetControlValue(TxtErrorE03R, errorFrame.StartAutoReset.Value.ToString());
             SetControlValue(TxtErrorE04R, errorFrame.EnableAutoReset.Value.ToString());
         }
-        private void ApplyAdjustCurrentValues(SettingAdjustC adjustFrame)
+        private void ApplyAdjustCurrentValues(dynamic adjustFrame)
         {
             SetControlValue(TxtAdjustA01R, items_AdjustMode[(int)adjustFrame.Mode.Value]);
             SetControlValue(TxtAdjustA02R, adjustFrame.SuperheatTargetHigh.Value.ToString("F1"));
             SetControlValue(TxtAdjustA03R, adjustFrame.SuperheatTargetLow.Value.ToString("F1"));
             SetControlValue(TxtAdjustA04R, adjustFrame.SwitchingTemperatureOffset.Value.ToString("F1"));
         }
-        private void ApplyDeviceSettingsToCurrentUI_Pid(SettingPidC pidFrame)
+        private void ApplyDeviceSettingsToCurrentUI_Pid(dynamic pidFrame)
         {
             SetControlValue(TxtPidP01R, pidFrame.Proportional.Value.ToString());
             SetControlValue(TxtPidP02R, pidFrame.IntegralTime.Value.ToString());
             SetControlValue(TxtPidP03R, pidFrame.DerivativeTime.Value.ToString());
         }
-        private void ApplyDeviceSettingsToCurrentUI_Fuzzy(SettingFuzzyC fuzzyFrame)
+        private void ApplyDeviceSettingsToCurrentUI_Fuzzy(dynamic fuzzyFrame)
         {
             SetControlValue(TxtFuzzyU01R, fuzzyFrame.Max.Value.ToString());
             SetControlValue(TxtFuzzyU02R, fuzzyFrame.Min.Value.ToString());
@@ -232,7 +232,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         #endregion
 
         #region フォーム開始時（フレーム）→変更書込み（UIのみ）へ反映
-        private void ApplyDeviceSettingsToWriteUI_Basic(SettingBasicC basicFrame)
+        private void ApplyDeviceSettingsToWriteUI_Basic(dynamic basicFrame)
         {
             this.SetControlValue(CmbBasicF01W, (int)basicFrame.ModeControl.Value);
             this.SetControlValue(CmbBasicF02W, (int)basicFrame.ModeLink.Value);
@@ -248,7 +248,7 @@ namespace DorvoLin.Forms.SettingForm.V1
             this.SetControlValue(NudBasicF12W, (decimal)basicFrame.SuperheatOffset.Value);
             this.SetControlValue(NudBasicF13W, basicFrame.StandbyPosition.Value);
         }
-        private void ApplyDeviceSettingsToUI_Thermo(SettingThermoC thermoFrame)
+        private void ApplyDeviceSettingsToUI_Thermo(dynamic thermoFrame)
         {
             this.SetControlValue(NudThermoF05W, (decimal)thermoFrame.TemperatureRoom.Value);
             this.SetControlValue(NudThermoT01W, (decimal)thermoFrame.Differential.Value);
@@ -262,7 +262,7 @@ namespace DorvoLin.Forms.SettingForm.V1
             this.SetControlValue(NudThermoT09W, thermoFrame.SetbackTimeStart.Value);
             this.SetControlValue(NudThermoT10W, (decimal)thermoFrame.SetbackTemperatureRelease.Value);
         }
-        private void ApplyDeviceSettingsToUI_Position(SettingPositionC positionFrame)
+        private void ApplyDeviceSettingsToUI_Position(dynamic positionFrame)
         {
             this.SetControlValue(CmbPositionL01W, (int)positionFrame.PositionMode.Value);
             this.SetControlValue(NudPositionL02W, positionFrame.PositionMax.Value);
@@ -278,7 +278,7 @@ namespace DorvoLin.Forms.SettingForm.V1
             this.SetControlValue(NudPositionL11W, positionFrame.OffsetMax.Value);
             this.SetControlValue(NudPositionL12W, positionFrame.OffsetMin.Value);
         }
-        private void ApplyDeviceSettingsToUI_Link(SettingLinkC linkFrame)
+        private void ApplyDeviceSettingsToUI_Link(dynamic linkFrame)
         {
             this.SetControlValue(CmbLinkC01W, (int)linkFrame.LinkAddress.Value);          // 現在値・変更値・選択値：index
             this.SetControlValue(CmbLinkC02W, linkFrame.LinkEnable1.Value ? 1 : 0); // 現在値・変更値・選択値：0:未使用・1:使用
@@ -288,14 +288,14 @@ namespace DorvoLin.Forms.SettingForm.V1
             this.SetControlValue(CmbLinkC06W, (int)linkFrame.BaudRate.Value);          // 現在値・変更値・選択値：index
             this.SetControlValue(CmbLinkC07W, (int)linkFrame.ParityBit.Value);          // 現在値・変更値・選択値：index
         }
-        private void ApplyDeviceSettingsToUI_Sensor(SettingSensorC sensorFrame)
+        private void ApplyDeviceSettingsToUI_Sensor(dynamic sensorFrame)
         {
             this.SetControlValue(NudSensorS01W, (decimal)sensorFrame.OffsetT1.Value);
             this.SetControlValue(NudSensorS02W, (decimal)sensorFrame.OffsetT2.Value);
             this.SetControlValue(NudSensorS03W, (decimal)sensorFrame.OffsetT3.Value);
             this.SetControlValue(NudSensorS04W, (decimal)sensorFrame.OffsetPg.Value);
         }
-        private void ApplyDeviceSettingsToUI_Liquid(SettingLiquidC liquidFrame)
+        private void ApplyDeviceSettingsToUI_Liquid(dynamic liquidFrame)
         {
             this.SetControlValue(NudLiquidB01W, (decimal)liquidFrame.SuperheatThreshold.Value);
             this.SetControlValue(NudLiquidB02W, liquidFrame.Manipulate.Value);
@@ -303,27 +303,27 @@ namespace DorvoLin.Forms.SettingForm.V1
             this.SetControlValue(NudLiquidB04W, liquidFrame.TimeNoLiquid.Value);
             this.SetControlValue(NudLiquidB05W, (decimal)liquidFrame.Temperature.Value);
         }
-        private void ApplyDeviceSettingsToUI_Error(SettingErrorC errorFrame)
+        private void ApplyDeviceSettingsToUI_Error(dynamic errorFrame)
         {
             this.SetControlValue(NudErrorE01W, errorFrame.PositionFault.Value);
             this.SetControlValue(CmbErrorE02W, (int)errorFrame.ResetError.Value);
             this.SetControlValue(NudErrorE03W, errorFrame.StartAutoReset.Value);
             this.SetControlValue(NudErrorE04W, errorFrame.EnableAutoReset.Value);
         }
-        private void ApplyDeviceSettingsToUI_Adjust(SettingAdjustC adjustFrame)
+        private void ApplyDeviceSettingsToUI_Adjust(dynamic adjustFrame)
         {
             this.SetControlValue(CmbAdjustA01W, (int)adjustFrame.Mode.Value);
             this.SetControlValue(NudAdjustA02W, (decimal)adjustFrame.SuperheatTargetHigh.Value);
             this.SetControlValue(NudAdjustA03W, (decimal)adjustFrame.SuperheatTargetLow.Value);
             this.SetControlValue(NudAdjustA04W, (decimal)adjustFrame.SwitchingTemperatureOffset.Value);
         }
-        private void ApplyDeviceSettingsToUI_Pid(SettingPidC pidFrame)
+        private void ApplyDeviceSettingsToUI_Pid(dynamic pidFrame)
         {
             this.SetControlValue(NudPidP01W, pidFrame.Proportional.Value);
             this.SetControlValue(NudPidP02W, pidFrame.IntegralTime.Value);
             this.SetControlValue(NudPidP03W, pidFrame.DerivativeTime.Value);
         }
-        private void ApplyDeviceSettingsToUI_Fuzzy(SettingFuzzyC fuzzyFrame)
+        private void ApplyDeviceSettingsToUI_Fuzzy(dynamic fuzzyFrame)
         {
             this.SetControlValue(NudFuzzyU01W, fuzzyFrame.Max.Value);
             this.SetControlValue(NudFuzzyU02W, fuzzyFrame.Min.Value);

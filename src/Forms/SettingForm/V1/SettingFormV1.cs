@@ -196,7 +196,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Basic()
         {
-            SettingBasicC setting = _usb100.SettingReadBasic.Response;
+            dynamic setting = _usb100.SettingReadBasic.Response;
             ApplyDeviceSettingsToCurrentUI_Basic(setting);
             ReplaceCurrentValueToSpecialTexts();
         }
@@ -206,7 +206,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Thermo()
         {
-            SettingThermoC setting = _usb100.SettingReadThermo.Response;
+            dynamic setting = _usb100.SettingReadThermo.Response;
             ApplyDeviceSettingsToCurrentUI_Thermo(setting);
             ReplaceCurrentValueToSpecialTexts();
         }
@@ -216,7 +216,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Position()
         {
-            SettingPositionC setting = _usb100.SettingReadPosition.Response;
+            dynamic setting = _usb100.SettingReadPosition.Response;
             ApplyDeviceSettingsToCuurentUI_Position(setting);
         }
 
@@ -225,7 +225,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Link()
         {
-            SettingLinkC setting = _usb100.SettingReadLink.Response;
+            dynamic setting = _usb100.SettingReadLink.Response;
             ApplyDeviceSettingsToCurrentUI_Link(setting);
         }
 
@@ -234,7 +234,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Sensor()
         {
-            SettingSensorC setting = _usb100.SettingReadSensor.Response;
+            dynamic setting = _usb100.SettingReadSensor.Response;
             ApplyDeviceSettingsToCurrentUI_Sensor(setting);
         }
         /// <summary>
@@ -242,7 +242,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Liquid()
         {
-            SettingLiquidC setting = _usb100.SettingReadLiquid.Response;
+            dynamic setting = _usb100.SettingReadLiquid.Response;
             ApplyDeviceSettingsToCurrentUI_Liquid(setting);
 
         }
@@ -253,7 +253,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Error()
         {
-            SettingErrorC setting = _usb100.SettingReadError.Response;
+            dynamic setting = _usb100.SettingReadError.Response;
             ApplyDeviceSettingsToCurrentUI_Error(setting);
         }
 
@@ -262,7 +262,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Adjust()
         {
-            SettingAdjustC setting = _usb100.SettingReadAdjust.Response;
+            dynamic setting = _usb100.SettingReadAdjust.Response;
             ApplyAdjustCurrentValues(setting);
         }
 
@@ -272,7 +272,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Pid()
         {
-            SettingPidC setting = _usb100.SettingReadPid.Response;
+            dynamic setting = _usb100.SettingReadPid.Response;
             ApplyDeviceSettingsToCurrentUI_Pid(setting);
         }
         /// <summary>
@@ -280,7 +280,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Fuzzy()
         {
-            SettingFuzzyC setting = _usb100.SettingReadFuzzy.Response;
+            dynamic setting = _usb100.SettingReadFuzzy.Response;
             ApplyDeviceSettingsToCurrentUI_Fuzzy(setting);
         }
         /// <summary>
@@ -483,11 +483,11 @@ namespace DorvoLin.Forms.SettingForm.V1
         }
 
         /// <summary>
-        /// 同じ型のフレームのバッファを写して値へ展開する
+        /// 同じ型のフレームのバッファ（設定値部分：[0] コマンド・[1] チェックサムは書込要求のまま）を写して値へ展開する
         /// </summary>
         private static void CopyFrameValues(FrameC from, FrameC to)
         {
-            Array.Copy(from.Buffer, to.Buffer, to.Length);
+            Array.Copy(from.Buffer, 2, to.Buffer, 2, to.Length - 2);
             ((dynamic)to).BufferToValue();
         }
 
@@ -585,7 +585,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void CreateWriteRequest_Basic()
         {
-            SettingBasicC setting = _usb100.SettingWriteBasic.Request;
+            dynamic setting = _usb100.SettingWriteBasic.Request;
 
 
             SetRequestValueFromControl(CmbBasicF01W, setting.ModeControl);
@@ -610,7 +610,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void CreateWriteRequest_Thermo()
         {
-            SettingThermoC setting = _usb100.SettingWriteThermo.Request;
+            dynamic setting = _usb100.SettingWriteThermo.Request;
 
             SetRequestValueFromControl(NudThermoF05W, setting.TemperatureRoom);
             SetRequestValueFromControl(NudThermoT01W, setting.Differential);
@@ -631,7 +631,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void CreateWriteRequest_Position()
         {
-            SettingPositionC setting = _usb100.SettingWritePosition.Request;
+            dynamic setting = _usb100.SettingWritePosition.Request;
 
 
             SetRequestValueFromControl(CmbPositionL01W, setting.PositionMode);
@@ -656,7 +656,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void CreateWriteRequest_Link()
         {
-            SettingLinkC setting = _usb100.SettingWriteLink.Request;
+            dynamic setting = _usb100.SettingWriteLink.Request;
 
             SetRequestValueFromControl(CmbLinkC01W, setting.LinkAddress);
             SetRequestValueFromControl(CmbLinkC02W, setting.LinkEnable1);
@@ -673,7 +673,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void CreateWriteRequest_Sensor()
         {
-            SettingSensorC setting = _usb100.SettingWriteSensor.Request;
+            dynamic setting = _usb100.SettingWriteSensor.Request;
 
             SetRequestValueFromControl(NudSensorS01W, setting.OffsetT1);
             SetRequestValueFromControl(NudSensorS02W, setting.OffsetT2);

@@ -17,7 +17,7 @@ namespace DorvoLin.Forms.SettingForm.V1 {
 		/// UIの「校正状態」「キャリブレーション値」のみに工場出荷値を書き込みます（デバイスへの書込は行いません）。
 		/// </summary>
 		private void RestoreUIDefaults_Adjust() {
-			SettingAdjustC initial_data = _usb100.SettingReadAdjust.Response;
+			dynamic initial_data = _usb100.SettingReadAdjust.Response;
 
 			SetControlValue(CmbAdjustA01W, initial_data.Mode.Initial);
 			SetControlValue(NudAdjustA02W, initial_data.SuperheatTargetHigh.Initial);
@@ -32,7 +32,7 @@ namespace DorvoLin.Forms.SettingForm.V1 {
 		/// UIの「PID制御」の値のみに工場出荷値を書き込みます（デバイスへの書込は行いません）。
 		/// </summary>
 		private void RestoreUIDefaults_Pid(bool isPidEnabled) {
-			SettingPidC initial_data = _usb100.SettingReadPid.Response;
+			dynamic initial_data = _usb100.SettingReadPid.Response;
 
 			SetControlValue(NudPidP01W, initial_data.Proportional.Initial);
 			SetControlValue(NudPidP02W, initial_data.IntegralTime.Initial);
@@ -46,7 +46,7 @@ namespace DorvoLin.Forms.SettingForm.V1 {
 		/// UIの「ファジー制御」の値のみに工場出荷値を書き込みます（デバイスへの書込は行いません）。
 		/// </summary>
 		private void RestoreUIDefaults_Fuzzy(bool isFuzzyEnabled) {
-			SettingFuzzyC initial_data = _usb100.SettingReadFuzzy.Response;
+			dynamic initial_data = _usb100.SettingReadFuzzy.Response;
 
 			SetControlValue(NudFuzzyU01W, initial_data.Max.Initial);
 			SetControlValue(NudFuzzyU02W, initial_data.Min.Initial);
