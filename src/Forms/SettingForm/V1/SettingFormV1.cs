@@ -483,12 +483,14 @@ namespace DorvoLin.Forms.SettingForm.V1
         }
 
         /// <summary>
-        /// 同じ型のフレームのバッファ（設定値部分：[0] コマンド・[1] チェックサムは書込要求のまま）を写して値へ展開する
+        /// 同じ型のフレームのバッファを写して値へ展開する（コマンドは応答の ACK ではなく書込要求のまま）
         /// </summary>
         private static void CopyFrameValues(FrameC from, FrameC to)
         {
-            Array.Copy(from.Buffer, 2, to.Buffer, 2, to.Length - 2);
+            byte command = to.Command;
+            Array.Copy(from.Buffer, to.Buffer, to.Length);
             ((dynamic)to).BufferToValue();
+            to.Command = command;
         }
 
         /// <summary>
