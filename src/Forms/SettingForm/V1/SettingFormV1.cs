@@ -483,6 +483,21 @@ namespace DorvoLin.Forms.SettingForm.V1
         }
 
         /// <summary>
+        /// 書込要求（SettingWriteXXX.Request）を工場出荷値（各設定値の初期値）から始める。画面に無い設定値も初期値で書き込まれる
+        /// </summary>
+        private void CopyInitialValuesToWriteRequests()
+        {
+            foreach (var request in new dynamic[] { _usb100.SettingWriteBasic.Request, _usb100.SettingWriteThermo.Request, _usb100.SettingWritePosition.Request,
+                _usb100.SettingWriteLink.Request, _usb100.SettingWriteSensor.Request, _usb100.SettingWritePid.Request, _usb100.SettingWriteFuzzy.Request,
+                _usb100.SettingWriteLiquid.Request, _usb100.SettingWriteError.Request, _usb100.SettingWriteAdjust.Request })
+            {
+                dynamic initial = Activator.CreateInstance(request.GetType());
+                initial.ValueToBuffer();
+                CopyFrameValues(initial, request);
+            }
+        }
+
+        /// <summary>
         /// 同じ型のフレームのバッファを写して値へ展開する（コマンドは応答の ACK ではなく書込要求のまま）
         /// </summary>
         private static void CopyFrameValues(FrameC from, FrameC to)

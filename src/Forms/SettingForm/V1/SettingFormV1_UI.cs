@@ -1304,6 +1304,7 @@ namespace DorvoLin.Forms.SettingForm.V1 {
 				_isRestoreFactoryDefaults = true;
 
 				RestoreDefaultsToAllUI();
+				CopyInitialValuesToWriteRequests();
 				WriteAllSettingsToDevice();
 				MessageBox.Show("書き込みが完了しました。", "完了", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			} catch (Exception ex) {
