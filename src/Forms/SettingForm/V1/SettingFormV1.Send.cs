@@ -96,6 +96,9 @@ namespace DorvoLin.Forms.SettingForm.V1
         #endregion
 
         #region フォーム開始時（フレーム）→現在値（UI）へ反映（読み取り分）
+        /// <summary>上下限開度設定（V1 のフレームは PositionMode、V2 は Setting）</summary>
+        private static dynamic PositionModeOf(dynamic positionFrame) => positionFrame is DorvoLin.Usb.V2.Usb200C.SettingPositionC v2 ? v2.Setting : positionFrame.PositionMode;
+
         private void ApplyDeviceSettingsToCurrentUI_Basic(dynamic basicFrame)
         {
             SetControlValue(TxtBasicF01R, items_ControlMode[(int)basicFrame.ModeControl.Value]);
@@ -128,7 +131,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         }
         private void ApplyDeviceSettingsToCuurentUI_Position(dynamic positionFrame)
         {
-            SetControlValue(TxtPositionL01R, items_PositionLimitMode[(int)positionFrame.PositionMode.Value]);
+            SetControlValue(TxtPositionL01R, items_PositionLimitMode[(int)PositionModeOf(positionFrame).Value]);
             SetControlValue(TxtPositionL02R, positionFrame.PositionMax.Value.ToString());
             SetControlValue(TxtPositionL03R, positionFrame.PositionMin.Value.ToString());
             SetControlValue(TxtPositionL04R, items_TemperatureTarget[(int)positionFrame.TemperatureTarget.Value]);
@@ -264,7 +267,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         }
         private void ApplyDeviceSettingsToUI_Position(dynamic positionFrame)
         {
-            this.SetControlValue(CmbPositionL01W, (int)positionFrame.PositionMode.Value);
+            this.SetControlValue(CmbPositionL01W, (int)PositionModeOf(positionFrame).Value);
             this.SetControlValue(NudPositionL02W, positionFrame.PositionMax.Value);
             this.SetControlValue(NudPositionL03W, positionFrame.PositionMin.Value);
             this.SetControlValue(DudPositionL04W, (int)positionFrame.TemperatureTarget.Value);
@@ -396,7 +399,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         {
             var positionFrame = _usb100.SettingReadPosition.Response;
 
-            this.SetControlValue(CmbPositionL01W, (int)positionFrame.PositionMode.Initial);
+            this.SetControlValue(CmbPositionL01W, (int)PositionModeOf(positionFrame).Initial);
             this.SetControlValue(NudPositionL02W, positionFrame.PositionMax.Initial);
             this.SetControlValue(NudPositionL03W, positionFrame.PositionMin.Initial);
             this.SetControlValue(DudPositionL04W, (int)positionFrame.TemperatureTarget.Initial);
@@ -411,7 +414,7 @@ namespace DorvoLin.Forms.SettingForm.V1
             this.SetControlValue(NudPositionL12W, positionFrame.OffsetMin.Initial);
 
             // デフォルト値に基づいて位置制限の選択に応じて項目を切り替え
-            ApplyPositionLimitUIRule(positionFrame.PositionMode.Initial);
+            ApplyPositionLimitUIRule(PositionModeOf(positionFrame).Initial);
         }
         private void RestoreUIDefaults_Link()
         {

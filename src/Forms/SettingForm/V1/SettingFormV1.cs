@@ -651,7 +651,7 @@ namespace DorvoLin.Forms.SettingForm.V1
             dynamic setting = _usb100.SettingWritePosition.Request;
 
 
-            SetRequestValueFromControl(CmbPositionL01W, setting.PositionMode);
+            SetRequestValueFromControl(CmbPositionL01W, PositionModeOf(setting));
             SetRequestValueFromControl(NudPositionL02W, setting.PositionMax);
             SetRequestValueFromControl(NudPositionL03W, setting.PositionMin);
             SetRequestValueFromControl(DudPositionL04W, setting.TemperatureTarget);
