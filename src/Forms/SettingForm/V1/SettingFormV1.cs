@@ -196,7 +196,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Basic()
         {
-            SettingBasicC setting = _usb100.SettingReadBasic.Response;
+            dynamic setting = _usb100.SettingReadBasic.Response;
             ApplyDeviceSettingsToCurrentUI_Basic(setting);
             ReplaceCurrentValueToSpecialTexts();
         }
@@ -206,7 +206,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Thermo()
         {
-            SettingThermoC setting = _usb100.SettingReadThermo.Response;
+            dynamic setting = _usb100.SettingReadThermo.Response;
             ApplyDeviceSettingsToCurrentUI_Thermo(setting);
             ReplaceCurrentValueToSpecialTexts();
         }
@@ -216,7 +216,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Position()
         {
-            SettingPositionC setting = _usb100.SettingReadPosition.Response;
+            dynamic setting = _usb100.SettingReadPosition.Response;
             ApplyDeviceSettingsToCuurentUI_Position(setting);
         }
 
@@ -225,7 +225,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Link()
         {
-            SettingLinkC setting = _usb100.SettingReadLink.Response;
+            dynamic setting = _usb100.SettingReadLink.Response;
             ApplyDeviceSettingsToCurrentUI_Link(setting);
         }
 
@@ -234,7 +234,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Sensor()
         {
-            SettingSensorC setting = _usb100.SettingReadSensor.Response;
+            dynamic setting = _usb100.SettingReadSensor.Response;
             ApplyDeviceSettingsToCurrentUI_Sensor(setting);
         }
         /// <summary>
@@ -242,7 +242,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Liquid()
         {
-            SettingLiquidC setting = _usb100.SettingReadLiquid.Response;
+            dynamic setting = _usb100.SettingReadLiquid.Response;
             ApplyDeviceSettingsToCurrentUI_Liquid(setting);
 
         }
@@ -253,7 +253,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Error()
         {
-            SettingErrorC setting = _usb100.SettingReadError.Response;
+            dynamic setting = _usb100.SettingReadError.Response;
             ApplyDeviceSettingsToCurrentUI_Error(setting);
         }
 
@@ -262,7 +262,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Adjust()
         {
-            SettingAdjustC setting = _usb100.SettingReadAdjust.Response;
+            dynamic setting = _usb100.SettingReadAdjust.Response;
             ApplyAdjustCurrentValues(setting);
         }
 
@@ -272,7 +272,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Pid()
         {
-            SettingPidC setting = _usb100.SettingReadPid.Response;
+            dynamic setting = _usb100.SettingReadPid.Response;
             ApplyDeviceSettingsToCurrentUI_Pid(setting);
         }
         /// <summary>
@@ -280,7 +280,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void ReceiveReadResponse_Fuzzy()
         {
-            SettingFuzzyC setting = _usb100.SettingReadFuzzy.Response;
+            dynamic setting = _usb100.SettingReadFuzzy.Response;
             ApplyDeviceSettingsToCurrentUI_Fuzzy(setting);
         }
         /// <summary>
@@ -483,12 +483,29 @@ namespace DorvoLin.Forms.SettingForm.V1
         }
 
         /// <summary>
-        /// 同じ型のフレームのバッファを写して値へ展開する
+        /// 書込要求（SettingWriteXXX.Request）を工場出荷値（各設定値の初期値）から始める。画面に無い設定値も初期値で書き込まれる
+        /// </summary>
+        private void CopyInitialValuesToWriteRequests()
+        {
+            foreach (var request in new dynamic[] { _usb100.SettingWriteBasic.Request, _usb100.SettingWriteThermo.Request, _usb100.SettingWritePosition.Request,
+                _usb100.SettingWriteLink.Request, _usb100.SettingWriteSensor.Request, _usb100.SettingWritePid.Request, _usb100.SettingWriteFuzzy.Request,
+                _usb100.SettingWriteLiquid.Request, _usb100.SettingWriteError.Request, _usb100.SettingWriteAdjust.Request })
+            {
+                dynamic initial = Activator.CreateInstance(request.GetType());
+                initial.ValueToBuffer();
+                CopyFrameValues(initial, request);
+            }
+        }
+
+        /// <summary>
+        /// 同じ型のフレームのバッファを写して値へ展開する（コマンドは応答の ACK ではなく書込要求のまま）
         /// </summary>
         private static void CopyFrameValues(FrameC from, FrameC to)
         {
+            byte command = to.Command;
             Array.Copy(from.Buffer, to.Buffer, to.Length);
             ((dynamic)to).BufferToValue();
+            to.Command = command;
         }
 
         /// <summary>
@@ -585,7 +602,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void CreateWriteRequest_Basic()
         {
-            SettingBasicC setting = _usb100.SettingWriteBasic.Request;
+            dynamic setting = _usb100.SettingWriteBasic.Request;
 
 
             SetRequestValueFromControl(CmbBasicF01W, setting.ModeControl);
@@ -610,7 +627,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void CreateWriteRequest_Thermo()
         {
-            SettingThermoC setting = _usb100.SettingWriteThermo.Request;
+            dynamic setting = _usb100.SettingWriteThermo.Request;
 
             SetRequestValueFromControl(NudThermoF05W, setting.TemperatureRoom);
             SetRequestValueFromControl(NudThermoT01W, setting.Differential);
@@ -631,10 +648,10 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void CreateWriteRequest_Position()
         {
-            SettingPositionC setting = _usb100.SettingWritePosition.Request;
+            dynamic setting = _usb100.SettingWritePosition.Request;
 
 
-            SetRequestValueFromControl(CmbPositionL01W, setting.PositionMode);
+            SetRequestValueFromControl(CmbPositionL01W, PositionModeOf(setting));
             SetRequestValueFromControl(NudPositionL02W, setting.PositionMax);
             SetRequestValueFromControl(NudPositionL03W, setting.PositionMin);
             SetRequestValueFromControl(DudPositionL04W, setting.TemperatureTarget);
@@ -656,7 +673,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void CreateWriteRequest_Link()
         {
-            SettingLinkC setting = _usb100.SettingWriteLink.Request;
+            dynamic setting = _usb100.SettingWriteLink.Request;
 
             SetRequestValueFromControl(CmbLinkC01W, setting.LinkAddress);
             SetRequestValueFromControl(CmbLinkC02W, setting.LinkEnable1);
@@ -673,7 +690,7 @@ namespace DorvoLin.Forms.SettingForm.V1
         /// </summary>
         private void CreateWriteRequest_Sensor()
         {
-            SettingSensorC setting = _usb100.SettingWriteSensor.Request;
+            dynamic setting = _usb100.SettingWriteSensor.Request;
 
             SetRequestValueFromControl(NudSensorS01W, setting.OffsetT1);
             SetRequestValueFromControl(NudSensorS02W, setting.OffsetT2);
