@@ -195,7 +195,7 @@ namespace DorvoLin.Forms.AdminForm.V1
         private void ReceiveSettingReadPosition()
         {
             var res = _usb100.SettingReadPosition.Response;
-            SetComboBox(CmbPositionSetting, res.PositionMode.Value);
+            SetComboBox(CmbPositionSetting, (_usb100 is Usb.V1.UsbV1 ? res.PositionMode : res.Setting).Value); // V2 は Setting
             SetTextBox(TxtPositionPositionMax, res.PositionMax);
             SetTextBox(TxtPositionPositionMin, res.PositionMin);
             SetComboBox(CmbPositionTemperatureTarget, res.TemperatureTarget.Value);
@@ -353,7 +353,7 @@ namespace DorvoLin.Forms.AdminForm.V1
             SetTextBox(TxtSpareThermoRecordTemperatureTarget, res.ThermoRecordTemperatureTarget);
             SetTextBox(TxtSpareSvVariable0, res.SvVariable0);
             SetTextBox(TxtSpareSvVariable1, res.SvVariable1);
-            SetTextBox(TxtSpareSvVariable2, res.SvVariable2);
+            if (_usb100 is Usb.V1.UsbV1) SetTextBox(TxtSpareSvVariable2, res.SvVariable2); // V2 に SvVariable2 はない
             SetTextBox(TxtSpareSvVariable3, res.SvVariable3);
             SetTextBox(TxtSpareSvVariable4, res.SvVariable4);
             SetTextBox(TxtSpareControlVariable0, res.ControlVariable0);

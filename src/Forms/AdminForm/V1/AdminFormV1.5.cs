@@ -15,7 +15,7 @@ namespace DorvoLin.Forms.AdminForm.V1
         /// </summary>
         private void ReceiveReadingReadSensor()
         {
-            ReadingSensorC? sensorResponse = _usb100.ReadingReadSensor.Response;
+            dynamic sensorResponse = _usb100.ReadingReadSensor.Response;
             SensorTnDGV.Rows.Clear();
             SensorTnDGV.Rows.Add(new object[] { "温度フィルタ値 [℃]", sensorResponse.T1Filter.Value.ToString(sensorResponse.T1Filter.Format), sensorResponse.T2Filter.Value.ToString(sensorResponse.T2Filter.Format), sensorResponse.T3Filter.Value.ToString(sensorResponse.T3Filter.Format) });
             SensorTnDGV.Rows.Add(new object[] { "温度フィルタ値(前回) [℃]", sensorResponse.T1FilterLast.Value.ToString(sensorResponse.T1FilterLast.Format), sensorResponse.T2FilterLast.Value.ToString(sensorResponse.T2FilterLast.Format), sensorResponse.T3FilterLast.Value.ToString(sensorResponse.T3FilterLast.Format) });
@@ -66,7 +66,7 @@ namespace DorvoLin.Forms.AdminForm.V1
         /// </summary>
         private void ReceiveReadingReadShc()
         {
-            ReadingShcC? shcResponse = _usb100.ReadingReadShc.Response;
+            dynamic shcResponse = _usb100.ReadingReadShc.Response;
             Shc1DGV.Rows.Clear();
             Shc1DGV.Rows.Add(new object[] { shcResponse.Timer10ms.Title, shcResponse.Timer10ms.Value.ToString(shcResponse.Timer10ms.Format) });
             Shc1DGV.Rows.Add(new object[] { shcResponse.Timer100ms.Title, shcResponse.Timer100ms.Value.ToString(shcResponse.Timer100ms.Format) });
@@ -195,7 +195,7 @@ namespace DorvoLin.Forms.AdminForm.V1
         /// </summary>
         private void ReceiveRequestOutput()
         {
-            RequestOutputResponseC? res = _usb100.RequestOutput.Response;
+            dynamic res = _usb100.RequestOutput.Response;
             SetTextBox(TxtOutputResponseSignalStart, res.SignalStart);
             SetTextBox(TxtOutputResponseSignalInitialize, res.SignalInitialize);
             SetTextBox(TxtOutputResponseT1, res.T1);
@@ -240,7 +240,7 @@ namespace DorvoLin.Forms.AdminForm.V1
         /// </summary>
         private void ReceiveRequestTest()
         {
-            RequestTestResponseC? res = _usb100.RequestTest.Response;
+            dynamic res = _usb100.RequestTest.Response;
             SetTextBox(TxtTestErrorCode, res.ErrorCode);
         }
 
@@ -248,7 +248,7 @@ namespace DorvoLin.Forms.AdminForm.V1
 
         private void WriteSettingWriteProperty()
         {
-            SettingPropertyC? req = _usb100.SettingWriteProperty.Request;
+            dynamic req = _usb100.SettingWriteProperty.Request;
             string serialNumberText = TxtPropertySerialNumber.Text.Trim();
             string serialNumber = serialNumberText.Length > 9
                               ? serialNumberText.Substring(serialNumberText.Length - 9, 9)

@@ -25,7 +25,6 @@ namespace DorvoLin.Forms.AdminForm.V1
             InitializeComponent();
 
             _startForm = startForm;
-            _usb100 = _startForm.Usb100;
 
             RegisterReceiveMap();
             RegisterWriteMap();

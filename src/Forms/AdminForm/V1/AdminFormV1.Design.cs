@@ -93,6 +93,7 @@ namespace DorvoLin.Forms.AdminForm.V1
 			CmbSetData(CmbBasicRankFuzzy, r.RankFuzzy);
 			SetData(TxtBasicSuperheatOffset, r.SuperheatOffset);
 			SetData(TxtBasicStandbyPosition, r.StandbyPosition);
+			if (_usb100 is not UsbV1) r.EevType.Value = _usb100.SettingReadBasic.Response.EevType.Value; // V2 の EEV 型式は画面にないので読んだ値のまま書く
 		}
 
 		private void WriteSettingWriteThermo()
@@ -116,7 +117,7 @@ namespace DorvoLin.Forms.AdminForm.V1
 		{
 			var r = _usb100.SettingWritePosition.Request;
 				
-			CmbSetData(CmbPositionSetting, r.PositionMode);
+			CmbSetData(CmbPositionSetting, _usb100 is UsbV1 ? r.PositionMode : r.Setting); // V2 は Setting
 			SetData(TxtPositionPositionMax, r.PositionMax);
 			SetData(TxtPositionPositionMin, r.PositionMin);
 			CmbSetData(CmbPositionTemperatureTarget, r.TemperatureTarget);
@@ -309,7 +310,7 @@ namespace DorvoLin.Forms.AdminForm.V1
 			SetData(TxtSpareThermoRecordTemperatureTarget, r.ThermoRecordTemperatureTarget);
 			SetData(TxtSpareSvVariable0, r.SvVariable0);
 			SetData(TxtSpareSvVariable1, r.SvVariable1);
-			SetData(TxtSpareSvVariable2, r.SvVariable2);
+			if (_usb100 is UsbV1) SetData(TxtSpareSvVariable2, r.SvVariable2); // V2 に SvVariable2 はない
 			SetData(TxtSpareSvVariable3, r.SvVariable3);
 			SetData(TxtSpareSvVariable4, r.SvVariable4);
 			SetData(TxtSpareControlVariable0, r.ControlVariable0);

@@ -6,7 +6,7 @@ namespace DorvoLin.Forms.AdminForm.V1
     public partial class AdminFormV1 : Form, Interfaces.IAdminForm
     {
         private readonly StartForm.StartForm _startForm;
-        private UsbV1 _usb100;
+        private dynamic _usb100 => _startForm.ActiveUsbModule!; // StartForm が有効にした通信モジュール (UsbV1 / Usb200C)
         private bool isProcessing = false;
 
         // Enumerate the command map on a dictionary.
