@@ -92,7 +92,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingProperty() {
-		SettingPropertyC response = _usb100.SettingReadProperty.Response;
+		dynamic response = _usb100.SettingReadProperty.Response;
 		InitializeTextBox(TxtPropertyFwVersion, response.Version);
 		InitializeTextBox(TxtPropertyEepVersion, response.Eeprom);
 		InitializeTextBox(TxtPropertyProductType, Encoding.ASCII.GetString(response.Model.Value));
@@ -100,7 +100,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingRecord() {
-		SettingRecordC response = _usb100.SettingReadRecord.Response;
+		dynamic response = _usb100.SettingReadRecord.Response;
 		InitializeTextBox(TxtRecordOperatingTime, response.OperationTime);
 		InitializeTextBox(TxtRecordT1Max, response.T1Max);
 		InitializeTextBox(TxtRecordT1Min, response.T1Min);
@@ -132,7 +132,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingProduct() {
-		SettingProductC response = _usb100.SettingReadProduct.Response;
+		dynamic response = _usb100.SettingReadProduct.Response;
 		InitializeTextBox(TxtCalibrationTnHighSpan, response.TnHighSpan);
 		InitializeTextBox(TxtCalibrationTnHighOffset, response.TnHighOffset);
 		InitializeTextBox(TxtCalibrationTnLowSpan, response.TnLowSpan);
@@ -155,7 +155,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingBasic() {
-		SettingBasicC response = _usb100.SettingReadBasic.Response;
+		dynamic response = _usb100.SettingReadBasic.Response;
 		InitializeComboBox(CmbBasicModeControl, response.ModeControl.Initial);
 		InitializeComboBox(CmbBasicModeLink, response.ModeLink.Initial);
 		InitializeComboBox(CmbBasicRefrigerant, response.Refrigerant.Initial);
@@ -172,7 +172,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingThermo() {
-		SettingThermoC response = _usb100.SettingReadThermo.Response;
+		dynamic response = _usb100.SettingReadThermo.Response;
 		InitializeTextBox(TxtThermoTemperatureRoom, response.TemperatureRoom);
 		InitializeTextBox(TxtThermoDifferential, response.Differential);
 		InitializeTextBox(TxtThermoAlarmTemperatureMax, response.AlarmTemperatureMax);
@@ -187,8 +187,8 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingPosition() {
-		SettingPositionC response = _usb100.SettingReadPosition.Response;
-		InitializeComboBox(CmbPositionSetting, response.PositionMode.Initial);
+		dynamic response = _usb100.SettingReadPosition.Response;
+		InitializeComboBox(CmbPositionSetting, (_usb100 is Usb.V1.UsbV1 ? response.PositionMode : response.Setting).Initial);
 		InitializeTextBox(TxtPositionPositionMax, response.PositionMax);
 		InitializeTextBox(TxtPositionPositionMin, response.PositionMin);
 		InitializeComboBox(CmbPositionTemperatureTarget, response.TemperatureTarget.Initial);
@@ -204,7 +204,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingLink() {
-		SettingLinkC response = _usb100.SettingReadLink.Response;
+		dynamic response = _usb100.SettingReadLink.Response;
 		InitializeComboBox(CmbLinkAddress, response.LinkAddress.Initial);
 		InitializeComboBox(CmbLinkEnable1, response.LinkEnable1.Initial == false ? 0 : 1);
 		InitializeComboBox(CmbLinkEnable2, response.LinkEnable2.Initial == false ? 0 : 1);
@@ -215,7 +215,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingSensor() {
-		SettingSensorC response = _usb100.SettingReadSensor.Response;
+		dynamic response = _usb100.SettingReadSensor.Response;
 		InitializeTextBox(TxtSensorOffsetT1, response.OffsetT1);
 		InitializeTextBox(TxtSensorOffsetT2, response.OffsetT2);
 		InitializeTextBox(TxtSensorOffsetT3, response.OffsetT3);
@@ -230,7 +230,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingPid() {
-		SettingPidC response = _usb100.SettingReadPid.Response;
+		dynamic response = _usb100.SettingReadPid.Response;
 		InitializeTextBox(TxtPidProportional, response.Proportional);
 		InitializeTextBox(TxtPidIntegralTime, response.IntegralTime);
 		InitializeTextBox(TxtPidDifferentialTime, response.DerivativeTime);
@@ -244,14 +244,14 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingFuzzy() {
-		SettingFuzzyC response = _usb100.SettingReadFuzzy.Response;
+		dynamic response = _usb100.SettingReadFuzzy.Response;
 		InitializeTextBox(TxtFuzzyMax, response.Max);
 		InitializeTextBox(TxtFuzzyMin, response.Min);
 		InitializeTextBox(TxtFuzzyInterval, response.Interval);
 	}
 
 	private void InitializeSettingLiquid() {
-		SettingLiquidC response = _usb100.SettingReadLiquid.Response;
+		dynamic response = _usb100.SettingReadLiquid.Response;
 		InitializeTextBox(TxtLiquidSuperheatThreshold, response.SuperheatThreshold);
 		InitializeTextBox(TxtLiquidManipulate, response.Manipulate);
 		InitializeTextBox(TxtLiquidTimeMonitoring, response.TimeMonitoring);
@@ -264,7 +264,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingEev() {
-		SettingEevC response = _usb100.SettingReadEev.Response;
+		dynamic response = _usb100.SettingReadEev.Response;
 		InitializeTextBox(TxtEevVoltage, response.Voltage);
 		InitializeTextBox(TxtEevPulseSlow, response.PulseSlow);
 		InitializeTextBox(TxtEevPulseFast, response.PulseFast);
@@ -278,7 +278,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingAdjust() {
-		SettingAdjustC response = _usb100.SettingReadAdjust.Response;
+		dynamic response = _usb100.SettingReadAdjust.Response;
 		InitializeComboBox(CmbAdjustMode, response.Mode.Initial);
 		InitializeTextBox(TxtAdjustSuperheatTargetHigh, response.SuperheatTargetHigh);
 		InitializeTextBox(TxtAdjustSuperheatTargetLow, response.SuperheatTargetLow);
@@ -294,7 +294,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingError() {
-		SettingErrorC response = _usb100.SettingReadError.Response;
+		dynamic response = _usb100.SettingReadError.Response;
 		InitializeTextBox(TxtErrorPositionFault, response.PositionFault);
 		InitializeComboBox(CmbErrorResetError, response.ResetError.Initial);
 		InitializeTextBox(TxtErrorStartAutoReset, response.StartAutoReset);
@@ -305,12 +305,12 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeSettingSpare() {
-		SettingSpareC response = _usb100.SettingReadSpare.Response;
+		dynamic response = _usb100.SettingReadSpare.Response;
 		InitializeTextBox(TxtSpareEnableEcoMode, response.EnableEcoMode);
 		InitializeTextBox(TxtSpareThermoRecordTemperatureTarget, response.ThermoRecordTemperatureTarget);
 		InitializeTextBox(TxtSpareSvVariable0, response.SvVariable0);
 		InitializeTextBox(TxtSpareSvVariable1, response.SvVariable1);
-		InitializeTextBox(TxtSpareSvVariable2, response.SvVariable2);
+		if (_usb100 is Usb.V1.UsbV1) InitializeTextBox(TxtSpareSvVariable2, response.SvVariable2);
 		InitializeTextBox(TxtSpareSvVariable3, response.SvVariable3);
 		InitializeTextBox(TxtSpareSvVariable4, response.SvVariable4);
 		InitializeTextBox(TxtSpareControlVariable0, response.ControlVariable0);
@@ -321,7 +321,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeRequestOutput() {
-		RequestOutputRequestC request = _usb100.RequestOutput.Request;
+		dynamic request = _usb100.RequestOutput.Request;
 		InitializeTextBox(TxtOutputRequestTestResistanceOn, request.TestResistanceOn);
 		InitializeTextBox(TxtOutputRequestEevVoltage, request.EevVoltage);
 		InitializeTextBox(TxtOutputRequestPositionTarget, request.PositionTarget);
@@ -341,7 +341,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void InitializeRequestTest() {
-		RequestTestRequestC request = _usb100.RequestTest.Request;
+		dynamic request = _usb100.RequestTest.Request;
 		InitializeTextBox(TxtTestCommand, request.TestCommand);
 		InitializeTextBox(TxtTestState, request.State);
 	}
