@@ -47,7 +47,14 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void CopyReadingPosition() {
-		Clipboard.SetText("");
+		CopyGrids(PositionDGV);
+	}
+
+	// 表の行をタブ区切りでコピーする (Clipboard.SetText は空文字を受け付けないので、空の表では何もしない)
+	private void CopyGrids(params DataGridView[] grids) {
+		string text = string.Concat(grids.SelectMany(g => g.Rows.Cast<DataGridViewRow>()).Where(r => !r.IsNewRow)
+		                                 .Select(r => string.Join("\t", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value)) + "\r\n"));
+		if (text.Length > 0) Clipboard.SetText(text);
 	}
 
 	private void CopyReadingAd() {
@@ -68,7 +75,7 @@ public partial class AdminFormV1 : Form, IAdminForm {
 	}
 
 	private void CopyReadingShc() {
-		Clipboard.SetText("");
+		CopyGrids(Shc1DGV, Shc2DGV, Shc3DGV);
 	}
 
 	private void CopyRequestOutput() {
