@@ -39,13 +39,17 @@ public class AdminFormTests
         return form;
     }
 
-    private static void Tab(App app, AdminFormV1 form, string main, string sub) => app.Ui(() =>
+    private static void Tab(App app, AdminFormV1 form, string main, string sub)
     {
-        var tabs = App.Get<TabControl>(form, "TabMainMenu");
-        tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(p => p.Text == main);
-        tabs = App.Get<TabControl>(form, main switch { "設定" => "TabSettingMenu", "読出" => "TabReadingMenu", _ => "TabRequestMenu" });
-        tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(p => p.Text == sub);
-    });
+        app.Ui(() =>
+        {
+            var tabs = App.Get<TabControl>(form, "TabMainMenu");
+            tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(p => p.Text == main);
+            tabs = App.Get<TabControl>(form, main switch { "設定" => "TabSettingMenu", "読出" => "TabReadingMenu", _ => "TabRequestMenu" });
+            tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(p => p.Text == sub);
+        });
+        Assert.Equal(sub, app.Call(form, "GetSelectedTab")); // the form refuses tab changes while processing
+    }
 
     /// <summary>Presses a communication button and waits until the form is done with it (a write waits for its re-read).</summary>
     private static void Press(App app, AdminFormV1 form, string button)
@@ -62,7 +66,13 @@ public class AdminFormTests
     private static double Number(string text) => double.Parse(text, CultureInfo.InvariantCulture);
     private static int Rows(App app, AdminFormV1 form, string grid) =>
         app.Ui(() => App.Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
-    private static string Clipboard(App app) => app.Ui(() => System.Windows.Forms.Clipboard.GetText());
+    /// <summary>Waits for the text on the clipboard (Mono's X11 clipboard can answer empty just after it was set).</summary>
+    private static void AssertOnClipboard(App app, string expected)
+    {
+        string text = "";
+        try { app.WaitFor(() => (text = System.Windows.Forms.Clipboard.GetText()).Contains(expected), 5000, "the clipboard"); }
+        catch (Exception) { Assert.Contains(expected, text); throw; }
+    }
 
     [Theory]
     [InlineData("製品プロパティ", "TxtPropertyEepVersion", "7", "0", null, 0)]
@@ -104,7 +114,7 @@ public class AdminFormTests
 
         // the values on the clipboard, one a line
         app.Click(form, "BtnDataCopy");
-        Assert.Contains(Text(app, form, box) + "\r\n", Clipboard(app));
+        AssertOnClipboard(app, Text(app, form, box) + "\r\n");
 
         app.Click(form, "BtnResetDefaults");
         Assert.Equal(initial, Text(app, form, box));
@@ -201,7 +211,7 @@ public class AdminFormTests
             app.Click(form, "BtnDataCopy");
             string expected = shown != "" ? Text(app, form, shown)
                 : app.Ui(() => string.Join("\t", App.Get<DataGridView>(form, tab == "上下限開度テーブル" ? "PositionDGV" : "Shc1DGV").Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value)));
-            Assert.Contains(expected + "\r\n", Clipboard(app));
+            AssertOnClipboard(app, expected + "\r\n");
 
             app.Click(form, "BtnDataClear");
             Assert.True(empty(), tab + " cleared");
@@ -268,6 +278,7 @@ public class AdminFormTests
         SetText(app, form, "TxtBasicSuperheat", "abc");
         form.BeginInvoke(() => App.Get<Button>(form, "BtnWriteSettings").PerformClick());
         Assert.Contains("：数値に変換できません。", app.WaitForMessageBox());
+        app.WaitFor(() => !App.Get<bool>(form, "isProcessing"), what: "the message box to close"); // tabs do not change while processing
 
         Tab(app, form, "要求", "テスト");
         app.Click(form, "BtnResetDefaults");
