@@ -13,21 +13,10 @@ namespace DorvoLin.Tests;
 [Collection("device")]
 public class AdminFormTests
 {
-    /// <summary>
-    /// Mono's WindowsFormsSynchronizationContext posts through one static control made on the first UI thread of the
-    /// process, so in a later App the form's awaits (the re-read after a write) never come back: remake it on this App's UI thread.
-    /// </summary>
-    private static void PostToThisUiThread(App app) => app.Ui(() =>
-    {
-        var control = new Control();
-        control.CreateControl();
-        typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)?.SetValue(null, control);
-    });
 
     /// <summary>Connects, enters admin mode with the key sequence and opens the developer form with the 開発者 button.</summary>
     private static AdminFormV1 Open(App app)
     {
-        PostToThisUiThread(app);
         app.Connect();
         foreach (var key in new[] { Keys.Up, Keys.X, Keys.Down, Keys.B, Keys.L, Keys.Y, Keys.R })
             app.Call(app.Form, "StartForm_KeyDown", app.Form, new KeyEventArgs(Keys.Control | key));

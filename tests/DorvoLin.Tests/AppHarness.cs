@@ -68,6 +68,11 @@ public sealed class App : IDisposable
         using var ready = new ManualResetEventSlim();
         _thread = new Thread(() =>
         {
+            // Mono's WindowsFormsSynchronizationContext posts through one static control made on the first UI thread;
+            // each App has its own UI thread, so that control is made anew here (otherwise awaits in the forms never return).
+            var invokeControl = new Control();
+            invokeControl.CreateControl();
+            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic)?.SetValue(null, invokeControl);
             Form = new StartForm();
             Form.Shown += (_, _) => ready.Set();
             Application.Run(Form);
