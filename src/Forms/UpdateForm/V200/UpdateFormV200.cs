@@ -1491,6 +1491,8 @@ namespace DorvoLin.Forms.UpdateForm.V200
                                     }
                                     case Versions.V200:
                                     {
+                                        // 更新前に読み込んで保存した設定ファイルの値を、書込リクエストへ格納する
+                                        ReadSettings(_userSavedFileInfo ?? _hiddenBackupFileInfo);
                                         converted = [];
                                         break;
                                     }
@@ -2511,7 +2513,7 @@ namespace DorvoLin.Forms.UpdateForm.V200
             ConvertValue(fromItem.ThermoRecordTemperatureTarget, toItem.ThermoRecordTemperatureTarget, conversionResults);
             ConvertValue(fromItem.SvVariable0, toItem.SvVariable0, conversionResults);
             ConvertValue(fromItem.SvVariable1, toItem.SvVariable1, conversionResults);
-            conversionResults.Add((fromItem.SvVariable1.Title, Discarded, fromItem.SvVariable1.DynamicValue, string.Empty, fromItem.SvVariable1.Format, string.Empty));
+            conversionResults.Add((fromItem.SvVariable2.Title, Discarded, fromItem.SvVariable2.DynamicValue, string.Empty, fromItem.SvVariable2.Format, string.Empty));
             ConvertValue(fromItem.SvVariable3, toItem.SvVariable3, conversionResults);
             ConvertValue(fromItem.SvVariable4, toItem.SvVariable4, conversionResults);
             ConvertValue(fromItem.ControlVariable0, toItem.ControlVariable0, conversionResults);
@@ -2803,18 +2805,18 @@ namespace DorvoLin.Forms.UpdateForm.V200
                     var usb200 = (Usb200C)_currentUsb;
 
                     // 新バージョンであれば、読み込んだ情報を格納する
-                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingBasicC>(dict, "Basic", usb200.SettingReadBasic.Response);
-                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingThermoC>(dict, "Thermo", usb200.SettingReadThermo.Response);
-                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingPositionC>(dict, "Position", usb200.SettingReadPosition.Response);
-                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingLinkC>(dict, "Link", usb200.SettingReadLink.Response);
-                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingSensorC>(dict, "Sensor", usb200.SettingReadSensor.Response);
-                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingPidC>(dict, "Pid", usb200.SettingReadPid.Response);
-                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingFuzzyC>(dict, "Fuzzy", usb200.SettingReadFuzzy.Response);
-                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingLiquidC>(dict, "Liquid", usb200.SettingReadLiquid.Response);
-                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingEevC>(dict, "Eev", usb200.SettingReadEev.Response);
-                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingAdjustC>(dict, "Adjust", usb200.SettingReadAdjust.Response);
-                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingErrorC>(dict, "Error", usb200.SettingReadError.Response);
-                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingSpareC>(dict, "Spare", usb200.SettingReadSpare.Response);
+                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingBasicC>(dict, "Basic", usb200.SettingWriteBasic.Request);
+                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingThermoC>(dict, "Thermo", usb200.SettingWriteThermo.Request);
+                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingPositionC>(dict, "Position", usb200.SettingWritePosition.Request);
+                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingLinkC>(dict, "Link", usb200.SettingWriteLink.Request);
+                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingSensorC>(dict, "Sensor", usb200.SettingWriteSensor.Request);
+                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingPidC>(dict, "Pid", usb200.SettingWritePid.Request);
+                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingFuzzyC>(dict, "Fuzzy", usb200.SettingWriteFuzzy.Request);
+                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingLiquidC>(dict, "Liquid", usb200.SettingWriteLiquid.Request);
+                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingEevC>(dict, "Eev", usb200.SettingWriteEev.Request);
+                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingAdjustC>(dict, "Adjust", usb200.SettingWriteAdjust.Request);
+                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingErrorC>(dict, "Error", usb200.SettingWriteError.Request);
+                    SettingFormV1.CopyImportedValuesToRequest<Usb200C.SettingSpareC>(dict, "Spare", usb200.SettingWriteSpare.Request);
 
                     break;
                 }
