@@ -823,7 +823,7 @@ namespace DorvoLin.Forms.UpdateForm.V200
         /// </summary>
         private void ReceiveUpdateActivated()
         {
-            if (!isCallingErrorTermination)
+            if (!isCallingErrorTermination || _isCancelUpdate) // キャンセルで送信を止めた場合は 0x90 の応答が未受信でエラー扱いになるが、キャンセルとして終える
             {
                 if (_isCancelUpdate)
                 {
