@@ -14,9 +14,25 @@ namespace DorvoLin.Tests;
 /// against the device stand-in.
 /// </summary>
 [Collection("device")]
-public class UpdateFormTests
+public class UpdateFormTests : IDisposable
 {
     private const string Success = "アップデート処理が、全て正常に終了しました。";
+
+    // A StartForm keeps DorvoLin_Data/DorvoLin.log open (it closes it only when finalized) and the next one cannot open it:
+    // the log of this test's program is closed after the test.
+    private readonly List<App> _apps = [];
+
+    private App NewApp()
+    {
+        var app = new App();
+        _apps.Add(app);
+        return app;
+    }
+
+    public void Dispose()
+    {
+        foreach (var app in _apps) App.Get<StreamWriter?>(app.Form, "_logStreamWriter")?.Close();
+    }
 
     [Theory]
     [InlineData(100)]
@@ -31,7 +47,7 @@ public class UpdateFormTests
         DevicePort.Change(0x1E, v1 ? 47 : 43, b => { for (int i = 0; i < 5; i++) Put(b, 7 + 4 * i, 11 * (i + 1)); });   // V1 SvVariable0-4, V2 SvVariable0,1,3,4 + ControlVariable0
         string dir = NewDirectory();
 
-        using var app = new App();
+        using var app = NewApp();
         var form = OpenUpdateForm(app);
         app.Ui(() => App.Get<TextBox>(form, "SettingOutputTextBox").Text = Path.Combine(dir, "backup.json"));
         app.Click(form, "BtnExecuteUpdateCancel");
@@ -85,7 +101,7 @@ public class UpdateFormTests
     public void CancelDuringTheSendAbortsAndLeavesVersion100()
     {
         using var device = new Device("100 --startup 0 --reboot 2");
-        using var app = new App();
+        using var app = NewApp();
         var form = OpenUpdateForm(app);
         string hidden = Path.Combine(app.Ui(() => app.Form.WorkDirectoryInfo.FullName), "UpdateSettings.sellerix");
         app.Ui(() => App.Get<CheckBox>(form, "SettingBackupCheckBox").Checked = false);
@@ -129,7 +145,7 @@ public class UpdateFormTests
         string file = Path.Combine(NewDirectory(), "settings.sellerix");
         File.WriteAllBytes(file, SettingFormV1.Encrypt(JsonSerializer.Serialize(dict), SettingFormV1.Password));
 
-        using var app = new App();
+        using var app = NewApp();
         var form = OpenUpdateForm(app);
         app.Ui(() => App.Get<TabControl>(form, "BaseTabControl").SelectedTab = App.Get<TabPage>(form, "SetingsTabPage"));
         app.Ui(() => App.Get<TextBox>(form, "SettingInputTextBox").Text = file);
@@ -156,7 +172,7 @@ public class UpdateFormTests
     public void UpdateIsRefusedWhileTheDeviceIsBusy(int state)
     {
         using var device = new Device($"100 --startup 0 --state {state}");
-        using var app = new App();
+        using var app = NewApp();
         var form = OpenUpdateForm(app);
         app.Ui(() => App.Get<CheckBox>(form, "SettingBackupCheckBox").Checked = false);
         var serialLog = App.Get<RichTextBox>(App.Get<SerialLogForm>(app.Form, "_serialLogForm"), "TxtSerialLog");
