@@ -278,7 +278,7 @@ public class AdminFormTests
         Assert.DoesNotContain("送信:[0x61]", Log());
 
         // still usable: not locked, and a number goes out
-        Assert.False(app.Ui(() => App.Get<bool>(form, "isProcessing")));
+        app.WaitFor(() => !App.Get<bool>(form, "isProcessing"), what: "the form to unlock");
         Assert.True(app.Ui(() => App.Get<Button>(form, "BtnOutputRequest").Enabled));
         SetText(app, form, "TxtTestCommand", "0");
         Press(app, form, "BtnOutputRequest");
