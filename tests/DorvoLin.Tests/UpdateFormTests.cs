@@ -34,7 +34,7 @@ public class UpdateFormTests : IDisposable
         foreach (var app in _apps) App.Get<StreamWriter?>(app.Form, "_logStreamWriter")?.Close();
     }
 
-    [Theory(Skip = "the serial log window takes hours to colour the 64k chunk lines under Mono; see issue 9")]
+    [Theory]
     [InlineData(100)]
     [InlineData(200)]
     public void UpdatesTheDeviceToVersion200AndKeepsItsSettings(int version)
@@ -97,7 +97,7 @@ public class UpdateFormTests : IDisposable
         Assert.Equal(v1 ? new[] { 11, 22, 44, 55 } : new[] { 11, 22, 33, 44 }, Enumerable.Range(0, 4).Select(i => BitConverter.ToInt32(spare, 7 + 4 * i)));
     }
 
-    [Fact(Skip = "the serial log window takes hours to colour the chunk lines under Mono; see issue 9")]
+    [Fact]
     public void CancelDuringTheSendAbortsAndLeavesVersion100()
     {
         using var device = new Device("100 --startup 0 --reboot 2");

@@ -111,10 +111,7 @@ namespace DorvoLin.Forms.SerialLogForm
         /// <param name="color">各行へ適用する色</param>
         private void AppendColoredLines(IReadOnlyList<string> lines, Color color)
         {
-            foreach (string line in lines)
-            {
-                AppendColoredLine(line, color);
-            }
+            AppendColoredText(string.Concat(lines.Select(line => line + Environment.NewLine)), color);
         }
 
         private void AppendColoredText(string text, Color color)
