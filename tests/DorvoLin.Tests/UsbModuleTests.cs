@@ -44,4 +44,21 @@ public class UsbModuleTests
         Assert.Equal(45, app.Ui(() => (int)module.SettingReadPid.Response.Proportional.Value));
         Assert.Equal(321, app.Ui(() => (int)module.SettingReadBasic.Response.StandbyPosition.Value));
     }
+
+    [Theory]
+    [InlineData(100)]
+    [InlineData(200)]
+    public void AReplyLookedAtOnlyAfterTheTimeoutIsStillRead(int version)
+    {
+        using var device = new Device($"{version} --startup 0");
+        using var app = new App();
+        dynamic module = version == 200 ? app.Form.Usb200! : app.Form.Usb100!;
+        app.Ui(() => { app.Form.UsbPort.PortName = Device.Port; app.Form.UsbPort.Open(); });
+
+        // the UI thread is busy (e.g. with a long serial log) past the 1 s timeout while the reply arrives
+        app.Ui(() => { module.RequestCommand((byte)0x10); Thread.Sleep(1500); module.Timer(); });
+        Assert.True(app.Ui(() => (bool)module.IsResponseCompleted()));
+        Assert.False(app.Ui(() => (bool)module.IsResponseTimeout()));
+        Assert.Equal(version, app.Ui(() => (int)module.SettingReadProperty.Response.Version.Value));
+    }
 }

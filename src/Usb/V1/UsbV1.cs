@@ -1276,8 +1276,8 @@ public class UsbV1 : IUpdatedUsbXXX
          */
         try
         {
-            // タイムアウトした？
-            if (Timeout.IsTimeout())
+            // タイムアウトした？（期待バイト数が届いていれば受信する）
+            if (Timeout.IsTimeout() && (Response.Length == 0 || _usbPort.BytesToRead < Response.Length))
             {
                 Response.Length = _usbPort.BytesToRead;
                 if (Response.Length > 0) UsbPort.Read(Response.Buffer, 0, Response.Length);

@@ -306,7 +306,7 @@ public partial class Usb200C : IUpdatedUsbXXX
 
         try
         {
-            if (Timeout.IsTimeout())
+            if (Timeout.IsTimeout() && (Response.Length == 0 || _usbPort.BytesToRead < Response.Length))
             {
                 Response.Length = _usbPort.BytesToRead;
                 if (Response.Length > 0)
