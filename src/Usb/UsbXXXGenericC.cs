@@ -452,7 +452,7 @@ namespace DorvoLin.Usb
             public object DynamicValue { get { return Value; } }
             public string Format { get { return _format; } }
 
-            public ReadingByteC(byte iValue, string iTitle, string iFormat)
+            public ReadingByteC(byte iValue, string iTitle, string iFormat = "D0")
             {
                 Value = iValue;
                 Title = iTitle;
@@ -470,7 +470,7 @@ namespace DorvoLin.Usb
             public object DynamicValue { get { return Value; } }
             public string Format { get { return _format; } }
 
-            public ReadingUshortC(ushort iValue, string iTitle, string iFormat)
+            public ReadingUshortC(ushort iValue, string iTitle, string iFormat = "D0")
             {
                 Value = iValue;
                 Title = iTitle;
@@ -488,7 +488,7 @@ namespace DorvoLin.Usb
             public object DynamicValue { get { return Value; } }
             public string Format { get { return _format; } }
 
-            public ReadingShortC(short iValue, string iTitle, string iFormat)
+            public ReadingShortC(short iValue, string iTitle, string iFormat = "D0")
             {
                 Value = iValue;
                 Title = iTitle;
@@ -524,7 +524,7 @@ namespace DorvoLin.Usb
             public object DynamicValue { get { return Value; } }
             public string Format { get { return _format; } }
 
-            public ReadingFloatC(float iValue, string iTitle, string iFormat)
+            public ReadingFloatC(float iValue, string iTitle, string iFormat = "F5")
             {
                 Value = iValue;
                 Title = iTitle;
@@ -595,7 +595,7 @@ namespace DorvoLin.Usb
             public object[] DynamicValues { get { return Value.Select(f => (object)f).ToArray(); } }
             public string Format { get { return _format; } }
 
-            public ReadingShortArrayC(short iValue, string iTitle, int iSize, string iFormat)
+            public ReadingShortArrayC(short iValue, string iTitle, int iSize, string iFormat = "D0")
             {
                 Value = new short[iSize];
                 Title = new string[iSize];
