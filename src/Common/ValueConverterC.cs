@@ -222,7 +222,7 @@ public static class ValueConverterC
 				ulong lowerI = initial;
 				lowerI -= step;
 
-				ulong beforeI = lowerI;
+				ulong beforeI = initial;
 				while (lowerI > fromValue && lowerI <= beforeI)
 				{
 					lowerI -= step;
