@@ -108,7 +108,7 @@ namespace DorvoLin.Forms.AdminForm.V1
             int initial = _usb100.SettingReadPosition.Response.TemperatureTarget.Initial;
             SettingComboBox(cmb);
             cmb.Items.Clear();
-            cmb.Items.AddRange(new object[] { "-70℃", "-65℃", "-60℃", "-55℃", "-50℃", "-45℃", "-40℃", "-35℃", "-30℃", "-25℃", "-20℃", "-15℃", "-10℃", "-5℃", "-0℃", "-5℃", "-10℃", "-15℃", "-20℃", "-25℃", "-30℃" });
+            cmb.Items.AddRange(new object[] { "-70℃", "-65℃", "-60℃", "-55℃", "-50℃", "-45℃", "-40℃", "-35℃", "-30℃", "-25℃", "-20℃", "-15℃", "-10℃", "-5℃", "-0℃", "5℃", "10℃", "15℃", "20℃", "25℃", "30℃" });
             cmb.SelectedIndex = initial;
         }
 
@@ -273,7 +273,8 @@ namespace DorvoLin.Forms.AdminForm.V1
             if (TabMainMenu.SelectedTab?.Text == "設定")
             {
                 bool isModified = !string.Equals(oldText, newText, StringComparison.Ordinal);
-                tb.Font = new Font(tb.Font, isModified ? FontStyle.Bold : FontStyle.Regular);
+                FontStyle style = isModified ? FontStyle.Bold : FontStyle.Regular;
+                if (tb.Font.Style != style) tb.Font = new Font(tb.Font, style);
                 tb.ForeColor = isModified ? Color.Red : SystemColors.WindowText;
             }
         }
