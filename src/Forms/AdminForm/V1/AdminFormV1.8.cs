@@ -320,12 +320,12 @@ namespace DorvoLin.Forms.AdminForm.V1
             TextBox textbox = (TextBox)sender;
             if (textbox != null && !string.IsNullOrWhiteSpace(textbox.Text))
             {
-                textbox.Font = new Font(textbox.Font, FontStyle.Bold);
+                if (textbox.Font.Style != FontStyle.Bold) textbox.Font = new Font(textbox.Font, FontStyle.Bold);
                 textbox.ForeColor = Color.Red;
             }
             else
             {
-                textbox.Font = new Font(textbox.Font, FontStyle.Regular);
+                if (textbox.Font.Style != FontStyle.Regular) textbox.Font = new Font(textbox.Font, FontStyle.Regular);
                 textbox.ForeColor = SystemColors.WindowText;
             }
         }
@@ -411,6 +411,7 @@ namespace DorvoLin.Forms.AdminForm.V1
                 }
 
                 e.Graphics.DrawString(itemText, textFont, textBrush, e.Bounds, sf);
+                if (!ReferenceEquals(textFont, e.Font)) textFont.Dispose();
             }
             e.DrawFocusRectangle();
         }
@@ -446,6 +447,8 @@ namespace DorvoLin.Forms.AdminForm.V1
                         "ファームウエアをアップデートしているため、書込 を実行した後の 読込 を実行出来ません。" + Environment.NewLine +
                         "ファームウエアのアップデートが終わりましたら、読出 ボタンを押下して情報値を更新してください。"
                         , "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    isProcessing = false;
+                    EnableButton(true);
                     return;
                 }
                 else
