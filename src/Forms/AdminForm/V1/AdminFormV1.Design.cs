@@ -39,7 +39,7 @@ namespace DorvoLin.Forms.AdminForm.V1
 				r.ErrorLink.Value = Convert.ToByte(TxtRecordErrorLink.Text, 2);
 				r.Alarm.Value = Convert.ToByte(TxtRecordAlarm.Text, 2);
 			}
-			catch(FormatException ex)
+			catch(Exception ex) when (ex is FormatException || ex is OverflowException)
 			{
 				throw new FormatException($"{ex}：エラーログのビット数が不正です");
 			}
