@@ -132,6 +132,7 @@ namespace DorvoLin.Forms.MonitorForm.V1
                 string fileName = $"Log_{DateTime.Now:yyMMdd_HHmmss}.csv";
                 _csvPath = Path.Combine(dir, fileName);
 
+                _writePath?.Close();
                 _writePath = new StreamWriter(
                     _csvPath,
                     append: false,                       // 新規作成
@@ -172,8 +173,14 @@ namespace DorvoLin.Forms.MonitorForm.V1
                 _writePath!.WriteLine(message);
                 _writePath.Flush();
             }
-            catch
+            catch (Exception ex)
             {
+                var writer = _writePath;
+                _writePath = null;
+                try { writer?.Dispose(); } catch { }
+                MessageBox.Show(
+                    "CSVファイルの書き込みに失敗しました。\n" + ex.Message,
+                    "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
