@@ -153,6 +153,11 @@ namespace DorvoLin.Forms.SerialLogForm
 
         private void SerialLogForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+            {
+                return;
+            }
+
             e.Cancel = true;
             Hide();
         }
