@@ -575,7 +575,12 @@ public partial class StartForm : Form
         {
             if (m.WParam.ToInt32() == DBT_DEVICEARRIVAL || m.WParam.ToInt32() == DBT_DEVICEREMOVECOMPLETE)
             {
+                string previousPort = CmbComPort.Text;
                 PopulateComPorts();
+                if (!string.IsNullOrEmpty(previousPort))
+                {
+                    CmbComPort.SelectedIndex = CmbComPort.Items.IndexOf(previousPort);
+                }
             }
 
             if (CmbComPort.SelectedIndex == -1)
