@@ -202,6 +202,7 @@ namespace DorvoLin.Usb.V1.Reading
 			ValueToBuffer(22, T1LowAd);
 			ValueToBuffer(26, T1Full);
 			ValueToBuffer(30, T1FullResistance);
+			ValueToBuffer(34, T1FullAd);
 			ValueToBuffer(38, T2Filter);
 			ValueToBuffer(42, T2FilterLast);
 			ValueToBuffer(46, T2);
@@ -210,6 +211,7 @@ namespace DorvoLin.Usb.V1.Reading
 			ValueToBuffer(58, T2LowAd);
 			ValueToBuffer(62, T2Full);
 			ValueToBuffer(66, T2FullResistance);
+			ValueToBuffer(70, T2FullAd);
 			ValueToBuffer(74, T3Filter);
 			ValueToBuffer(78, T3FilterLast);
 			ValueToBuffer(82, T3);
@@ -218,6 +220,7 @@ namespace DorvoLin.Usb.V1.Reading
 			ValueToBuffer(94, T3LowAd);
 			ValueToBuffer(98, T3Full);
 			ValueToBuffer(102, T3FullResistance);
+			ValueToBuffer(106, T3FullAd);
 			ValueToBuffer(110, Tn);
 			ValueToBuffer(112, TnAdIndex);
 			ValueToBuffer(113, TnHighAdBuffer);
