@@ -125,23 +125,23 @@ public class SettingRecordC : FrameC
 
     /// <summary>
     /// 予備記録値０ /// </summary>
-    public SettingUintC Variable0 = new(0, unchecked((uint)-2147483648), 2147483647, 1, "予備記録値0[-]", "D0");
+    public SettingUintC Variable0 = new(0, 0, 4294967295, 1, "予備記録値0[-]", "D0");
 
     /// <summary>
     /// 予備記録値１ /// </summary>
-    public SettingUintC Variable1 = new(0, unchecked((uint)-2147483648), 2147483647, 1, "予備記録値1[-]", "D0");
+    public SettingUintC Variable1 = new(0, 0, 4294967295, 1, "予備記録値1[-]", "D0");
 
     /// <summary>
     /// 予備記録値２ /// </summary>
-    public SettingUintC Variable2 = new(0, unchecked((uint)-2147483648), 2147483647, 1, "予備記録値2[-]", "D0");
+    public SettingUintC Variable2 = new(0, 0, 4294967295, 1, "予備記録値2[-]", "D0");
 
     /// <summary>
     /// 予備記録値３ /// </summary>
-    public SettingUintC Variable3 = new(0, unchecked((uint)-2147483648), 2147483647, 1, "予備記録値3[-]", "D0");
+    public SettingUintC Variable3 = new(0, 0, 4294967295, 1, "予備記録値3[-]", "D0");
 
     /// <summary>
     /// 予備記録値４ /// </summary>
-    public SettingUintC Variable4 = new(0, unchecked((uint)-2147483648), 2147483647, 1, "予備記録値4[-]", "D0");
+    public SettingUintC Variable4 = new(0, 0, 4294967295, 1, "予備記録値4[-]", "D0");
 
     #region Enum
     public enum FrameE
