@@ -138,6 +138,7 @@ namespace DorvoLin.Usb.V2
                 ValueToBuffer((int)FrameE.T1LowAd, T1LowAd);
                 ValueToBuffer((int)FrameE.T1Full, T1Full);
                 ValueToBuffer((int)FrameE.T1FullResistance, T1FullResistance);
+                ValueToBuffer((int)FrameE.T1FullAd, T1FullAd);
                 ValueToBuffer((int)FrameE.T2Filter, T2Filter);
                 ValueToBuffer((int)FrameE.T2FilterLast, T2FilterLast);
                 ValueToBuffer((int)FrameE.T2, T2);
@@ -146,6 +147,7 @@ namespace DorvoLin.Usb.V2
                 ValueToBuffer((int)FrameE.T2LowAd, T2LowAd);
                 ValueToBuffer((int)FrameE.T2Full, T2Full);
                 ValueToBuffer((int)FrameE.T2FullResistance, T2FullResistance);
+                ValueToBuffer((int)FrameE.T2FullAd, T2FullAd);
                 ValueToBuffer((int)FrameE.T3Filter, T3Filter);
                 ValueToBuffer((int)FrameE.T3FilterLast, T3FilterLast);
                 ValueToBuffer((int)FrameE.T3, T3);
@@ -154,6 +156,7 @@ namespace DorvoLin.Usb.V2
                 ValueToBuffer((int)FrameE.T3LowAd, T3LowAd);
                 ValueToBuffer((int)FrameE.T3Full, T3Full);
                 ValueToBuffer((int)FrameE.T3FullResistance, T3FullResistance);
+                ValueToBuffer((int)FrameE.T3FullAd, T3FullAd);
                 ValueToBuffer((int)FrameE.Tn, Tn);
                 ValueToBuffer((int)FrameE.TnAdIndex, TnAdIndex);
                 ValueToBuffer((int)FrameE.TnHighAdBuffer, TnHighAdBuffer);
