@@ -169,6 +169,11 @@ namespace DorvoLin.Forms.AdminForm.V1
         /// <param name="e"></param>
         private void AdminFormV1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+            {
+                return;
+            }
+
             e.Cancel = true;
             Hide();
         }

@@ -195,6 +195,11 @@ namespace DorvoLin.Forms.MonitorForm.V1
 
         private void MonitorFormV1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+            {
+                return;
+            }
+
             e.Cancel = true; // 閉じる処理をキャンセル
 
             this.Hide();

@@ -387,6 +387,10 @@ namespace DorvoLin.Forms.SettingForm.V1 {
 		/// フォームの閉じるボタンが押されたときの処理をキャンセルして隠すように動作させる
 		/// </summary>
 		private void SettingFormV1_FormClosing(object sender, FormClosingEventArgs e) {
+			if (e.CloseReason != CloseReason.UserClosing) {
+				return;
+			}
+
 			e.Cancel = true;
 			Hide();
 		}
