@@ -55,15 +55,15 @@ namespace DorvoLin.Usb.V2
             /// <summary>警報履歴</summary>
             public UsbXXXGenericC.SettingByteC Alarm = new UsbXXXGenericC.SettingByteC(0, 0, 255, 1, "警報履歴", "D0");
             /// <summary>予備記録値0</summary>
-            public UsbXXXGenericC.SettingUintC Variable0 = new UsbXXXGenericC.SettingUintC(0, 2147483648u, int.MaxValue, 1, "予備記録値0[-]", "D0");
+            public UsbXXXGenericC.SettingUintC Variable0 = new UsbXXXGenericC.SettingUintC(0, 0, uint.MaxValue, 1, "予備記録値0[-]", "D0");
             /// <summary>予備記録値1</summary>
-            public UsbXXXGenericC.SettingUintC Variable1 = new UsbXXXGenericC.SettingUintC(0, 2147483648u, int.MaxValue, 1, "予備記録値1[-]", "D0");
+            public UsbXXXGenericC.SettingUintC Variable1 = new UsbXXXGenericC.SettingUintC(0, 0, uint.MaxValue, 1, "予備記録値1[-]", "D0");
             /// <summary>予備記録値2</summary>
-            public UsbXXXGenericC.SettingUintC Variable2 = new UsbXXXGenericC.SettingUintC(0, 2147483648u, int.MaxValue, 1, "予備記録値2[-]", "D0");
+            public UsbXXXGenericC.SettingUintC Variable2 = new UsbXXXGenericC.SettingUintC(0, 0, uint.MaxValue, 1, "予備記録値2[-]", "D0");
             /// <summary>予備記録値3</summary>
-            public UsbXXXGenericC.SettingUintC Variable3 = new UsbXXXGenericC.SettingUintC(0, 2147483648u, int.MaxValue, 1, "予備記録値3[-]", "D0");
+            public UsbXXXGenericC.SettingUintC Variable3 = new UsbXXXGenericC.SettingUintC(0, 0, uint.MaxValue, 1, "予備記録値3[-]", "D0");
             /// <summary>予備記録値4</summary>
-            public UsbXXXGenericC.SettingUintC Variable4 = new UsbXXXGenericC.SettingUintC(0, 2147483648u, int.MaxValue, 1, "予備記録値4[-]", "D0");
+            public UsbXXXGenericC.SettingUintC Variable4 = new UsbXXXGenericC.SettingUintC(0, 0, uint.MaxValue, 1, "予備記録値4[-]", "D0");
 
             /// <summary>コンストラクタ</summary>
             public SettingRecordC()
