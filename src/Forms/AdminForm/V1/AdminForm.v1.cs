@@ -293,17 +293,17 @@ namespace DorvoLin.Forms.AdminForm.V1
                 {
                     if (if_txt != data)
                     {
-                        tb.Font = new Font(tb.Font, FontStyle.Bold);
+                        if (tb.Font.Style != FontStyle.Bold) tb.Font = new Font(tb.Font, FontStyle.Bold);
                         tb.ForeColor = Color.Red;
                     }
                     else
                     {
-                        tb.Font = new Font(tb.Font, FontStyle.Regular);
+                        if (tb.Font.Style != FontStyle.Regular) tb.Font = new Font(tb.Font, FontStyle.Regular);
                         tb.ForeColor = SystemColors.WindowText;
                     }
                 }
             }
-            catch { tb.Text = string.Empty; tb.Font = new Font(tb.Font, FontStyle.Regular); tb.ForeColor = SystemColors.WindowText; }
+            catch { tb.Text = string.Empty; if (tb.Font.Style != FontStyle.Regular) tb.Font = new Font(tb.Font, FontStyle.Regular); tb.ForeColor = SystemColors.WindowText; }
         }
 
         private string FormatValue(object value, string format)

@@ -7,7 +7,7 @@ namespace DorvoLin.Forms.AdminForm.V1 {
     public partial class AdminFormV1 : Form, IAdminForm {
         private void ApplyChangeStyle(TextBox tb, bool changed, Color changedColor) {
             FontStyle style = changed ? FontStyle.Bold : FontStyle.Regular;
-            tb.Font = new Font(tb.Font, style);
+            if (tb.Font.Style != style) tb.Font = new Font(tb.Font, style);
             // 文字色は好みで差し替え
             tb.ForeColor = changed ? changedColor : SystemColors.WindowText;
         }
@@ -34,18 +34,18 @@ namespace DorvoLin.Forms.AdminForm.V1 {
                 tb.Text = data;
                 if (TabMainMenu.SelectedTab?.Text == "設定") {
                     if (oldText != data) {
-                        tb.Font = new Font(tb.Font, FontStyle.Bold);
+                        if (tb.Font.Style != FontStyle.Bold) tb.Font = new Font(tb.Font, FontStyle.Bold);
                         tb.ForeColor = Color.LimeGreen; // 任意の色
                     }
                     else {
-                        tb.Font = new Font(tb.Font, FontStyle.Regular);
+                        if (tb.Font.Style != FontStyle.Regular) tb.Font = new Font(tb.Font, FontStyle.Regular);
                         tb.ForeColor = SystemColors.WindowText;
                     }
                 }
             }
             catch {
                 tb.Text = string.Empty;
-                tb.Font = new Font(tb.Font, FontStyle.Regular);
+                if (tb.Font.Style != FontStyle.Regular) tb.Font = new Font(tb.Font, FontStyle.Regular);
                 tb.ForeColor = SystemColors.WindowText;
             }
         }
