@@ -287,6 +287,36 @@ public class AdminFormTests
     }
 
     [Fact]
+    public void WriteReplyDuringAnUpdateShowsTheMessageAndLeavesTheFormUsable()
+    {
+        using var device = new Device();
+        using var app = new App();
+        var form = Open(app);
+        Tab(app, form, "設定", "サーモ");
+        Press(app, form, "BtnReadSettings");
+
+        // an update starts while the write waits for its reply
+        app.Ui(() =>
+        {
+            App.Get<Button>(form, "BtnWriteSettings").PerformClick();
+            app.Form.SetFirmwareUpdateStatus(true);
+        });
+        Assert.Contains("書込 を実行した後の 読込 を実行出来ません", app.WaitForMessageBox());
+        app.WaitFor(() => !App.Get<bool>(form, "isProcessing") && App.Get<Button>(form, "BtnReadSettings").Enabled, what: "the form to unlock");
+    }
+
+    [Fact]
+    public void TargetTemperaturesAboveZeroAreShownPositive()
+    {
+        using var device = new Device();
+        using var app = new App();
+        var form = Open(app);
+        var items = app.Ui(() => App.Get<ComboBox>(form, "CmbPositionTemperatureTarget").Items.Cast<string>().ToArray());
+        Assert.Equal(new[] { "-5℃", "-0℃", "5℃" }, items.Skip(13).Take(3));
+        Assert.Equal("30℃", items.Last());
+    }
+
+    [Fact]
     public void ClosingOnlyHidesAndTheStartScreenStaysConnected()
     {
         using var device = new Device();
