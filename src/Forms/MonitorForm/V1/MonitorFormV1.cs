@@ -175,9 +175,8 @@ namespace DorvoLin.Forms.MonitorForm.V1
             }
             catch (Exception ex)
             {
-                var writer = _writePath;
+                try { _writePath?.Dispose(); } catch { }
                 _writePath = null;
-                try { writer?.Dispose(); } catch { }
                 MessageBox.Show(
                     "CSVファイルの書き込みに失敗しました。\n" + ex.Message,
                     "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
