@@ -7,7 +7,7 @@
 #   bash stubs/start-device.sh [VERSION] [options]      e.g.  bash stubs/start-device.sh 200 --startup 5 &
 #
 # VERSION (100, 101, 200 or any number) and the options go to the stand-in: --startup S, --reboot S, --update-to N,
-# --state N, --error BITS, --alarm-file PATH (default <stand-in side>.alarm), --quiet (mono stubs/DeviceStub/bin/Release/net48/DeviceStub.exe --help).
+# --state N, --error BITS, --alarm-file PATH (default <stand-in side>.alarm), --baud N (answers no faster than a line of N baud), --quiet (mono stubs/DeviceStub/bin/Release/net48/DeviceStub.exe --help).
 # Environment: DORVOLIN_PORT (program side, default /dev/ttyUSB_DORVOLIN), DORVOLIN_DEV (stand-in side,
 # default /tmp/dorvolin-dev). Runs until stopped (Ctrl-C, or kill of this script's pid when started with &);
 # then stops socat and the stand-in and removes the links.

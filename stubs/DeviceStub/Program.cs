@@ -4,6 +4,7 @@
 // Started by stubs/start-device.sh; `mono DeviceStub.exe --help` lists the options.
 using System;
 using System.Collections.Concurrent;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Text;
@@ -20,6 +21,9 @@ static class DeviceStub
     static ushort ErrorBits;                           // Monitor.ErrorStatus (--error)
     static string AlarmFile = "/tmp/dorvolin-dev.alarm";
     static bool Quiet;
+    static int Baud;                                   // line speed kept to, 10 bits a byte (--baud; 0: as fast as the pseudo-terminal)
+    static readonly Stopwatch Line = Stopwatch.StartNew();
+    static double LineFreeAt;                          // seconds on Line when the bytes so far would have crossed the line
 
     static readonly BlockingCollection<byte> Rx = new BlockingCollection<byte>();
     static readonly byte[][] Groups = new byte[15][];  // 0x10-0x1E frames, as last written
@@ -69,6 +73,7 @@ static class DeviceStub
                     case "--error": ErrorBits = (ushort)ParseNumber(args[++i]); break;
                     case "--alarm-file": AlarmFile = args[++i]; break;
                     case "--quiet": Quiet = true; break;
+                    case "--baud": Baud = int.Parse(args[++i]); break;
                     case "-h": case "--help": Usage(); return 0;
                     default: Version = int.Parse(args[i]); break;   // a bare number is the version
                 }
@@ -91,7 +96,7 @@ static class DeviceStub
     static void Usage()
     {
         Console.WriteLine("usage: mono DeviceStub.exe [VERSION] [--port PATH] [--version N] [--update-to N] [--startup S]\n" +
-                          "       [--reboot S] [--state N] [--error BITS] [--alarm-file PATH] [--quiet]");
+                          "       [--reboot S] [--state N] [--error BITS] [--alarm-file PATH] [--baud N] [--quiet]");
     }
 
     static void ReadLoop(FileStream input)
@@ -177,9 +182,19 @@ static class DeviceStub
         }
 
         byte[] response = request[1] == Checksum(request) ? Answer(request) : Reply(0x44, ResponseLength(cmd), 1);
+        KeepLineSpeed(requestLength + response.Length);
         Output.Write(response, 0, response.Length);
         Output.Flush();
         Log($"rx {Hex(request, Math.Min(requestLength, 12))}{(requestLength > 12 ? " .." : "")} -> {Hex(response, Math.Min(response.Length, 12))} ({response.Length} bytes)");
+    }
+
+    // answers no sooner than the request and the response would have crossed a line of Baud
+    static void KeepLineSpeed(int bytes)
+    {
+        if (Baud <= 0) return;
+        LineFreeAt = Math.Max(LineFreeAt, Line.Elapsed.TotalSeconds) + bytes * 10.0 / Baud;
+        double ahead = LineFreeAt - Line.Elapsed.TotalSeconds;
+        if (ahead > 0.002) Thread.Sleep((int)(ahead * 1000));
     }
 
     static int RequestLength(byte cmd)

@@ -22,6 +22,10 @@ public class UpdateFormTests : IDisposable
     // the log of this test's program is closed after the test.
     private readonly List<App> _apps = [];
 
+    // The stand-in keeps to a line speed, so that the firmware's send (32,128 frames of 10 bytes each way) lasts
+    // at least about 14 s on a fast machine too: the progress is shown every 3 s, and a cancel must come mid-send.
+    private const string SendLasts = "--baud 460800";
+
     private App NewApp()
     {
         var app = new App();
@@ -39,7 +43,7 @@ public class UpdateFormTests : IDisposable
     [InlineData(200)]
     public void UpdatesTheDeviceToVersion200AndKeepsItsSettings(int version)
     {
-        using var device = new Device($"{version} --startup 0 --reboot 2");
+        using var device = new Device($"{version} --startup 0 --reboot 2 {SendLasts}");
         bool v1 = version == 100;
         // values that differ from the stand-in's initial ones (the reboot puts those back)
         DevicePort.Change(0x13, v1 ? 38 : 40, b => { PutF(b, 12, -25f); Put(b, 26, (ushort)35); });   // Basic.TemperatureRoom, StartupTime
@@ -100,7 +104,7 @@ public class UpdateFormTests : IDisposable
     [Fact]
     public void CancelDuringTheSendAbortsAndLeavesVersion100()
     {
-        using var device = new Device("100 --startup 0 --reboot 2");
+        using var device = new Device($"100 --startup 0 --reboot 2 {SendLasts}");
         using var app = NewApp();
         var form = OpenUpdateForm(app);
         string hidden = Path.Combine(app.Ui(() => app.Form.WorkDirectoryInfo.FullName), "UpdateSettings.sellerix");
