@@ -43,6 +43,12 @@ public class UsbModuleTests
         Exchange(app, module, 0x13);
         Assert.Equal(45, app.Ui(() => (int)module.SettingReadPid.Response.Proportional.Value));
         Assert.Equal(321, app.Ui(() => (int)module.SettingReadBasic.Response.StandbyPosition.Value));
+        if (version != 100) return;
+
+        // the checksum calculated from the received bytes meets the received one until a payload byte is corrupted
+        Assert.Equal(app.Ui(() => (byte?)module.ResponseCheckSumValue), app.Ui(() => (byte?)module.ResponseCalculatedCheckSumValue));
+        app.Ui(() => { byte[] buffer = module.Response.Buffer; buffer[2] ^= 0x01; });
+        Assert.NotEqual(app.Ui(() => (byte?)module.ResponseCheckSumValue), app.Ui(() => (byte?)module.ResponseCalculatedCheckSumValue));
     }
 
     [Theory]

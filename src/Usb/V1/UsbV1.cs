@@ -221,7 +221,7 @@ public class UsbV1 : IUpdatedUsbXXX
         get
         {
             if (Response.Timeout) return null;
-            return Response.Buffer[1];
+            return new FrameC { Buffer = Response.Buffer, Length = Response.Length }.CalculateCheckSum();
         }
     }
 
